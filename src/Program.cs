@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+
+namespace PCComm {
+    static class Program {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main() {
+            Application.EnableVisualStyles();
+            // Must run before the first window is created, otherwise this call throws.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmMain());
+        }
+    }
+}
