@@ -997,8 +997,34 @@ namespace PCComm
 
         private void cmd_I2C_read2_Click(object sender, EventArgs e)
         {
+            Byte[] Tx_Buffer = new Byte[12];
+            try { Tx_Buffer[0] = Byte.Parse(txt_I2C_dev_add_read2.Text, System.Globalization.NumberStyles.HexNumber); }
+            catch
+            {
+                MessageBox.Show("Wrong I2C address, Please type Hex data only and up to 8 bits long", "Critical Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
 
-            
+            try { Tx_Buffer[2] = Byte.Parse(txt_I2C_reg_add_read2.Text, System.Globalization.NumberStyles.HexNumber); }
+            catch
+            {
+                MessageBox.Show("Wrong I2C address, Please type Hex data only and up to 8 bits long", "Critical Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
+            try { Tx_Buffer[1] = Byte.Parse(txt_I2C_byte_count_read2.Text, System.Globalization.NumberStyles.HexNumber); }
+            catch
+            {
+                MessageBox.Show("Wrong I2C address, Please type Hex data only and up to 8 bits long", "Critical Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
+            //Send Header
+            comm.WriteData("I2CRX send           ");
+
+            //Send Buffer
+            String SendBuffer = Tx_Buffer[0] + " " + Tx_Buffer[1] + " " + Tx_Buffer[2];
+            comm.WriteData(SendBuffer.PadRight(46, ' '));
         }
 
         private void cmd_I2C_Status_Clear_Click(object sender, EventArgs e)

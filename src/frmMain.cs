@@ -29,7 +29,7 @@ namespace PCComm
             // Serial settings are forced to 9600 baud, no parity, one stop bit and 8 data bits.
             // Both the combo boxes and the manager are set, so the screen shows what is actually
             // used no matter what the user chose.
-            cboBaud.SelectedText = "9600";
+            cboBaud.Text = "9600";
             cboParity.SelectedIndex = 0;
             cboStop.SelectedIndex = 1;
             cboData.SelectedIndex = 1;
@@ -97,9 +97,9 @@ namespace PCComm
             // change anything; any other text leaves the previous layout in place.
             if (CB_TargetMCU.Text == "ML610Q112") 
             {
-                pictureBox5.Image = Properties.Resources.CyraRo_Q112_PortBPics;
-                pictureBox1.Image = Properties.Resources.CyraRo_Q112_PortCPics;
-                pictureBox3.Image = Properties.Resources.CyraRo_Q112_I2CPics;
+                pictureBox5.Image = Properties.Resources.LaPi_Q112_PortBPics;
+                pictureBox1.Image = Properties.Resources.LaPi_Q112_PortCPics;
+                pictureBox3.Image = Properties.Resources.LaPi_Q112_I2CPics;
                 // On the Q112 the port D tab and the extra groups are shown, and the input/set
                 // buttons move down to y=415 to sit below them.
                 GPIO_PORTD.Enabled = true;
@@ -114,9 +114,9 @@ namespace PCComm
             }
             if (CB_TargetMCU.Text == "ML610Q111") 
             {
-                pictureBox5.Image = Properties.Resources.CyraRo_Q111_PortBPics;
-                pictureBox1.Image = Properties.Resources.CyraRo_Q111_PortCPics;
-                pictureBox3.Image = Properties.Resources.CyraRo_Q111_I2Cpics;
+                pictureBox5.Image = Properties.Resources.LaPi_Q111_PortBPics;
+                pictureBox1.Image = Properties.Resources.LaPi_Q111_PortCPics;
+                pictureBox3.Image = Properties.Resources.LaPi_Q111_I2Cpics;
                 // On the Q111 port D is disabled and the extra groups are hidden, so the buttons
                 // move up to y=239 to close the gap.
                 GPIO_PORTD.Enabled = false;
