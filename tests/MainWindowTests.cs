@@ -24,6 +24,19 @@ namespace PCComm.Tests
                 Assert.AreEqual(texts[i], Text(string.Format(format, first + i)), string.Format(format, first + i));
         }
 
+        /// <summary>
+        /// Types into an I2C panel's boxes in order: device address, byte count, D0, D1, D2 on a
+        /// write panel; device address, register address, byte count on a read panel.
+        /// </summary>
+        void Fill(string panel, params string[] values)
+        {
+            string[] boxes = panel.StartsWith("write")
+                ? new[] { "dev_add", "byte_count", "data0", "data1", "data2" }
+                : new[] { "dev_add", "reg_add", "byte_count" };
+            for (int i = 0; i < values.Length; i++)
+                Find<TextBox>("txt_I2C_" + boxes[i] + "_" + panel).Text = values[i];
+        }
+
         [Test]
         public void StartShowsThePortsAndDefaultsWithThePortClosed()
         {
@@ -249,19 +262,13 @@ namespace PCComm.Tests
         {
             Open("ML610Q112");
             Select("tabI2C_Q112", null);
-            Find<TextBox>("txt_I2C_dev_add_write1").Text = "A0";
-            Find<TextBox>("txt_I2C_byte_count_write1").Text = "3";
-            Find<TextBox>("txt_I2C_data0_write1").Text = "10";
-            Find<TextBox>("txt_I2C_data1_write1").Text = "41";
-            Find<TextBox>("txt_I2C_data2_write1").Text = "42";
+            Fill("write1", "A0", "3", "10", "41", "42");
             Click("cmd_I2C_write1");
             BoardGot("I2CTX send");
             BoardGot("160 3 16 65 66 0 0 0 0 0");
 
             // A count of 0 reads no data box: only the address and count go out.
-            Find<TextBox>("txt_I2C_dev_add_write2").Text = "A2";
-            Find<TextBox>("txt_I2C_byte_count_write2").Text = "0";
-            Find<TextBox>("txt_I2C_data0_write2").Text = "FF";
+            Fill("write2", "A2", "0", "FF");
             Click("cmd_I2C_write2");
             BoardGot("162 0 0 0 0 0 0 0 0 0");
         }
@@ -271,11 +278,9 @@ namespace PCComm.Tests
         {
             Open("ML610Q112");
             Select("tabI2C_Q112", null);
-            Find<TextBox>("txt_I2C_dev_add_write2").Text = "G1";
+            Fill("write2", "G1");
             StringAssert.Contains("Hex data only", MessageShownBy(() => Click("cmd_I2C_write2")));
-            Find<TextBox>("txt_I2C_dev_add_write1").Text = "A0";
-            Find<TextBox>("txt_I2C_byte_count_write1").Text = "1";
-            Find<TextBox>("txt_I2C_data0_write1").Text = "100";
+            Fill("write1", "A0", "1", "100");
             StringAssert.Contains("Wrong data", MessageShownBy(() => Click("cmd_I2C_write1")));
             StringAssert.DoesNotContain("I2CTX", Log);
         }
@@ -285,15 +290,9 @@ namespace PCComm.Tests
         {
             Open("ML610Q112");
             Select("tabI2C_Q112", null);
-            Find<TextBox>("txt_I2C_dev_add_write1").Text = "A0";
-            Find<TextBox>("txt_I2C_byte_count_write1").Text = "3";
-            Find<TextBox>("txt_I2C_data0_write1").Text = "10";
-            Find<TextBox>("txt_I2C_data1_write1").Text = "41";
-            Find<TextBox>("txt_I2C_data2_write1").Text = "5";
+            Fill("write1", "A0", "3", "10", "41", "5");
             Click("cmd_I2C_write1");
-            Find<TextBox>("txt_I2C_dev_add_read1").Text = "A0";
-            Find<TextBox>("txt_I2C_reg_add_read1").Text = "10";
-            Find<TextBox>("txt_I2C_byte_count_read1").Text = "2";
+            Fill("read1", "A0", "10", "2");
             Click("cmd_I2C_read1");
             BoardGot("160 2 16");
             Receive();
@@ -305,15 +304,13 @@ namespace PCComm.Tests
         {
             Open("ML610Q112");
             Select("tabI2C_Q112", null);
-            Find<TextBox>("txt_I2C_dev_add_read2").Text = "A0";
-            Find<TextBox>("txt_I2C_reg_add_read2").Text = "10";
-            Find<TextBox>("txt_I2C_byte_count_read2").Text = "2";
+            Fill("read2", "A0", "10", "2");
             Click("cmd_I2C_read2");
             StringAssert.Contains("[VELDATRO<-PC] I2CRX send", Log);
             StringAssert.Contains("[VELDATRO<-PC] 160 2 16", Log);
             BoardGot("160 2 16");
 
-            Find<TextBox>("txt_I2C_reg_add_read2").Text = "G1";
+            Fill("read2", "A0", "G1");
             StringAssert.Contains("Hex data only", MessageShownBy(() => Click("cmd_I2C_read2")));
             Assert.AreEqual(1, Count(Log, "I2CRX send"));
         }
