@@ -13,6 +13,5 @@ fi
 mkdir -p stubs/bin
 gcc -shared -fPIC -O2 -o stubs/bin/ptyserial.so stubs/ptyserial.c -ldl
 mcs -nologo -out:stubs/bin/Board.exe stubs/Board.cs
-xbuild /nologo /v:minimal src/PCComm.csproj
 xbuild /nologo /v:minimal tests/PCComm.Tests.csproj
 LD_PRELOAD="$PWD/stubs/bin/ptyserial.so" xvfb-run -a nunit-console -nologo tests/bin/PCComm.Tests.dll

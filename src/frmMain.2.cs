@@ -948,29 +948,34 @@ namespace PCComm
 
         }
 
+        private void cmd_I2C_read1_Click(object sender, EventArgs e)
+        {
+            I2CRead(txt_I2C_dev_add_read1, txt_I2C_reg_add_read1, txt_I2C_byte_count_read1);
+        }
+
         /// <summary>
         /// Read request: slot 0 holds the device address, slot 1 the byte count and slot 2 the
         /// register address, parsed in that order from hex but stored in that slot order.
         /// </summary>
-        private void cmd_I2C_read1_Click(object sender, EventArgs e)
+        private void I2CRead(TextBox dev_add, TextBox reg_add, TextBox byte_count)
         {
             Byte[] Tx_Buffer = new Byte[12];
             Byte txt_I2C_byte_count = 0;
-            try { Tx_Buffer[0] = Byte.Parse(txt_I2C_dev_add_read1.Text, System.Globalization.NumberStyles.HexNumber); }
+            try { Tx_Buffer[0] = Byte.Parse(dev_add.Text, System.Globalization.NumberStyles.HexNumber); }
             catch
             {
                 MessageBox.Show("Wrong I2C address, Please type Hex data only and up to 8 bits long", "Critical Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
-            try { Tx_Buffer[2] = Byte.Parse(txt_I2C_reg_add_read1.Text, System.Globalization.NumberStyles.HexNumber); }
+            try { Tx_Buffer[2] = Byte.Parse(reg_add.Text, System.Globalization.NumberStyles.HexNumber); }
             catch
             {
                 MessageBox.Show("Wrong I2C address, Please type Hex data only and up to 8 bits long", "Critical Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
-            try { Tx_Buffer[1] = Byte.Parse(txt_I2C_byte_count_read1.Text, System.Globalization.NumberStyles.HexNumber); }
+            try { Tx_Buffer[1] = Byte.Parse(byte_count.Text, System.Globalization.NumberStyles.HexNumber); }
             catch
             {
                 MessageBox.Show("Wrong I2C address, Please type Hex data only and up to 8 bits long", "Critical Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -997,34 +1002,7 @@ namespace PCComm
 
         private void cmd_I2C_read2_Click(object sender, EventArgs e)
         {
-            Byte[] Tx_Buffer = new Byte[12];
-            try { Tx_Buffer[0] = Byte.Parse(txt_I2C_dev_add_read2.Text, System.Globalization.NumberStyles.HexNumber); }
-            catch
-            {
-                MessageBox.Show("Wrong I2C address, Please type Hex data only and up to 8 bits long", "Critical Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
-            }
-
-            try { Tx_Buffer[2] = Byte.Parse(txt_I2C_reg_add_read2.Text, System.Globalization.NumberStyles.HexNumber); }
-            catch
-            {
-                MessageBox.Show("Wrong I2C address, Please type Hex data only and up to 8 bits long", "Critical Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
-            }
-
-            try { Tx_Buffer[1] = Byte.Parse(txt_I2C_byte_count_read2.Text, System.Globalization.NumberStyles.HexNumber); }
-            catch
-            {
-                MessageBox.Show("Wrong I2C address, Please type Hex data only and up to 8 bits long", "Critical Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
-            }
-
-            //Send Header
-            comm.WriteData("I2CRX send           ");
-
-            //Send Buffer
-            String SendBuffer = Tx_Buffer[0] + " " + Tx_Buffer[1] + " " + Tx_Buffer[2];
-            comm.WriteData(SendBuffer.PadRight(46, ' '));
+            I2CRead(txt_I2C_dev_add_read2, txt_I2C_reg_add_read2, txt_I2C_byte_count_read2);
         }
 
         private void cmd_I2C_Status_Clear_Click(object sender, EventArgs e)
