@@ -19,6 +19,8 @@ class Board
     // What I2CTX wrote, per device address: 256 registers each.
     static Dictionary<int, byte[]> devices = new Dictionary<int, byte[]>();
     static Stream output = Console.OpenStandardOutput();
+    // Bytes 0-255 as characters 0-255, both ways.
+    static Encoding latin1 = Encoding.GetEncoding(28591);
 
     static void Main(string[] args)
     {
@@ -35,7 +37,7 @@ class Board
             else
                 chip = arg;
         }
-        StreamReader input = new StreamReader(Console.OpenStandardInput(), Encoding.GetEncoding(28591));
+        StreamReader input = new StreamReader(Console.OpenStandardInput(), latin1);
         string pending = null;
         string line;
         while ((line = input.ReadLine()) != null)
@@ -105,7 +107,7 @@ class Board
     static void Answer(string text)
     {
         Console.Error.WriteLine("board answers: " + text);
-        byte[] bytes = Encoding.GetEncoding(28591).GetBytes(text + "\n");
+        byte[] bytes = latin1.GetBytes(text + "\n");
         output.Write(bytes, 0, bytes.Length);
         output.Flush();
     }
