@@ -79,6 +79,10 @@ namespace PCComm {
         private TextBox _I2CRead2D5;
         private TextBox _I2CRead2D6;
         private TextBox _I2CRead2D7;
+        /// <summary>
+        /// The read panel (1 or 2) whose request was sent last; I2CReadFiller shows the reply there.
+        /// </summary>
+        private int _I2CReadPanel = 1;
 
 
         #endregion DataFields
@@ -303,6 +307,11 @@ namespace PCComm {
         public TextBox I2CRead2D7 {
             get { return _I2CRead2D7; }
             set { _I2CRead2D7 = value; }
+        }
+
+        public int I2CReadPanel {
+            get { return _I2CReadPanel; }
+            set { _I2CReadPanel = value; }
         }
         #endregion Public Members
 
@@ -793,6 +802,21 @@ namespace PCComm {
             int x5 = Convert.ToInt32(cyraroInput[16]);
             int x6 = Convert.ToInt32(cyraroInput[18]);
             int x7 = Convert.ToInt32(cyraroInput[20]);
+            if (_I2CReadPanel == 2)
+            {
+                _I2CRead2D0.Invoke(new EventHandler(delegate
+                { // the following lines will be executed on the main GUI thread
+                    _I2CRead2D0.Text = x.ToString("X2");
+                    _I2CRead2D1.Text = x1.ToString("X2");
+                    _I2CRead2D2.Text = x2.ToString("X2");
+                    _I2CRead2D3.Text = x3.ToString("X2");
+                    _I2CRead2D4.Text = x4.ToString("X2");
+                    _I2CRead2D5.Text = x5.ToString("X2");
+                    _I2CRead2D6.Text = x6.ToString("X2");
+                    _I2CRead2D7.Text = x7.ToString("X2");
+                }));
+                return;
+            }
             _I2CRead1D0.Invoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
                 _I2CRead1D0.Text = x.ToString("X2");

@@ -986,6 +986,8 @@ namespace PCComm
             txt_I2C_byte_count = Tx_Buffer[1];
 
 
+            // The reply names no panel, so the manager is told which panel asked.
+            comm.I2CReadPanel = dev_add == txt_I2C_dev_add_read2 ? 2 : 1;
             //Send Header
             String SendHeader = "I2CRX send           ";
             // The read header has the same fixed width as the write header and is sent before the

@@ -304,15 +304,27 @@ namespace PCComm.Tests
         {
             Open("ML610Q112");
             Select("tabI2C_Q112", null);
-            Fill("read2", "A0", "10", "2");
+            Fill("write1", "A6", "2", "05", "4A");
+            Click("cmd_I2C_write1");
+            Fill("read2", "A6", "05", "2");
             Click("cmd_I2C_read2");
             StringAssert.Contains("[VELDATRO<-PC] I2CRX send", Log);
-            StringAssert.Contains("[VELDATRO<-PC] 160 2 16", Log);
-            BoardGot("160 2 16");
+            StringAssert.Contains("[VELDATRO<-PC] 166 2 5", Log);
+            BoardGot("166 2 5");
+            Receive();
+            AssertLabels("txt_I2C_data{0}_read2", 0, "4A", "00", "00", "00", "00", "00", "00", "00");
+            AssertLabels("lbl_i2c_data{0}_read0", 0, "--", "--", "--", "--", "--", "--", "--", "--");
+
+            Fill("read1", "A6", "04", "2");
+            Click("cmd_I2C_read1");
+            BoardGot("166 2 4");
+            Receive();
+            AssertLabels("lbl_i2c_data{0}_read0", 0, "00", "4A");
+            AssertLabels("txt_I2C_data{0}_read2", 0, "4A", "00");
 
             Fill("read2", "A0", "G1");
             StringAssert.Contains("Hex data only", MessageShownBy(() => Click("cmd_I2C_read2")));
-            Assert.AreEqual(1, Count(Log, "I2CRX send"));
+            Assert.AreEqual(2, Count(Log, "I2CRX send"));
         }
 
         [Test]
