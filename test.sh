@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Installs the Debian packages that are missing, builds the board stand-in, the program and the
+# Installs the Debian packages that are missing, builds the stand-ins in stubs/, the program and the
 # tests, and runs the tests under Xvfb. Exits non-zero when a build or a test fails.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -13,5 +13,6 @@ fi
 mkdir -p stubs/bin
 gcc -shared -fPIC -O2 -o stubs/bin/ptyserial.so stubs/ptyserial.c -ldl
 mcs -nologo -out:stubs/bin/Board.exe stubs/Board.cs
+mcs -nologo -r:System.Windows.Forms -out:stubs/bin/Host.exe stubs/Host.cs
 xbuild /nologo /v:minimal tests/PCComm.Tests.csproj
 LD_PRELOAD="$PWD/stubs/bin/ptyserial.so" xvfb-run -a nunit-console -nologo tests/bin/PCComm.Tests.dll

@@ -1,6 +1,7 @@
 // Stand-in for the ML610Q111/ML610Q112 board: the device is not rebuilt. It plays the board's side
 // of the serial protocol on its standard input and output (socat links them to a pseudo-terminal):
-// one command a line in, one answer a line out, each received line logged to standard error.
+// one command a line in, one answer a line out (ending "\r\n", as the program ends its own lines),
+// each received line logged to standard error.
 // Usage: Board.exe [chip] [B=llllllll] [C=llllllll] [D=llllllll]
 //   chip: the name it answers to ACK lines (default ML610Q112);
 //   B=, C=, D=: the levels of that port's input pins, pin 7 first (default all 0).
@@ -107,7 +108,7 @@ class Board
     static void Answer(string text)
     {
         Console.Error.WriteLine("board answers: " + text);
-        byte[] bytes = latin1.GetBytes(text + "\n");
+        byte[] bytes = latin1.GetBytes(text + "\r\n");
         output.Write(bytes, 0, bytes.Length);
         output.Flush();
     }
