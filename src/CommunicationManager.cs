@@ -131,7 +131,7 @@ namespace PCComm {
         }
         /// <summary>
         /// Every log call goes through this box. It must be set, and its handle created, before
-        /// DisplayData runs, because Invoke needs a handle.
+        /// DisplayData runs, because BeginInvoke needs a handle.
         /// </summary>
         public RichTextBox DisplayWindow {
             get { return _displayWindow; }
@@ -338,7 +338,7 @@ namespace PCComm {
             _portName = name;
             _displayWindow = rtb;
             // DataReceived fires on a worker thread, which is why every UI update in this class
-            // goes through Invoke.
+            // goes through BeginInvoke.
             comPort.DataReceived += new SerialDataReceivedEventHandler(comPort_DataReceived);
         }
         /// <summary>
@@ -377,6 +377,7 @@ namespace PCComm {
                         // A FormatException from parsing skips the write, so nothing is sent and
                         // the error is logged in red instead.
                         Byte[] newMsg = HexToByte(msg);
+                        if (!(comPort.IsOpen)) comPort.Open();
                         comPort.Write(newMsg, 0, newMsg.Length);
                         DisplayData(MessageType.Outgoing, ByteToHex(newMsg) + "\r\n");
                     }
@@ -399,11 +400,13 @@ namespace PCComm {
 
         /// <summary>
         /// Spaces are dropped, then each pair of characters becomes one byte: "0A 1B" gives {0x0A,
-        /// 0x1B}. An empty string gives an empty array, and a non-hex pair throws FormatException.
+        /// 0x1B}. An empty string gives an empty array, and a non-hex pair or an odd number of
+        /// digits throws FormatException.
         /// </summary>
         private byte[] HexToByte(String msg) {
             //Remove any space
             msg = msg.Replace(" ", "");
+            if (msg.Length % 2 != 0) throw new FormatException("Hex data needs two digits per byte.");
             byte[] comBuffer = new byte[msg.Length / 2];
             for (int i = 0; i < msg.Length; i += 2)
                 comBuffer[i / 2] = (byte)Convert.ToByte(msg.Substring(i, 2), 16);
@@ -424,9 +427,9 @@ namespace PCComm {
         #region Write Log Window
         [System.STAThreadAttribute()]
         private void DisplayData(MessageType type, string msg) {
-            // Invoke blocks the calling thread until the UI thread has run the delegate, so the
-            // receive handler waits for each log line to be written.
-            _displayWindow.Invoke(new EventHandler(delegate
+            // BeginInvoke queues the delegate for the UI thread and returns, so the receive handler
+            // never waits for the UI thread, which may itself be waiting in ClosePort for it.
+            _displayWindow.BeginInvoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
                 _displayWindow.SelectedText = string.Empty;
                 _displayWindow.SelectionFont = new Font(_displayWindow.SelectionFont, FontStyle.Bold);
@@ -466,7 +469,7 @@ namespace PCComm {
             string input7 = cyraroInput.Substring(9, 1);
 
             //Input labeled C0
-            _inputC0.Invoke(new EventHandler(delegate {
+            _inputC0.BeginInvoke(new EventHandler(delegate {
                 // A pin reported as output leaves its label unchanged. Any level other than "0" is
                 // shown as High.
                 if (dir0 == "1") //Pin is set as input on PIC
@@ -484,7 +487,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputC1.Invoke(new EventHandler(delegate {
+            _inputC1.BeginInvoke(new EventHandler(delegate {
                 if (dir1 == "1") //Pin is set as input on PIC
                 {
                     if (input1 == "0")
@@ -500,7 +503,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputC2.Invoke(new EventHandler(delegate {
+            _inputC2.BeginInvoke(new EventHandler(delegate {
                 if (dir2 == "1") //Pin is set as input on PIC
                 {
                     if (input2 == "0")
@@ -516,7 +519,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputC3.Invoke(new EventHandler(delegate {
+            _inputC3.BeginInvoke(new EventHandler(delegate {
                 if (dir3 == "1") //Pin is set as input on PIC
                 {
                     if (input3 == "0")
@@ -532,7 +535,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputC4.Invoke(new EventHandler(delegate {
+            _inputC4.BeginInvoke(new EventHandler(delegate {
                 if (dir4 == "1") //Pin is set as input on PIC
                 {
                     if (input4 == "0")
@@ -548,7 +551,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputC5.Invoke(new EventHandler(delegate {
+            _inputC5.BeginInvoke(new EventHandler(delegate {
                 if (dir5 == "1") //Pin is set as input on PIC
                 {
                     if (input5 == "0")
@@ -564,7 +567,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputC6.Invoke(new EventHandler(delegate {
+            _inputC6.BeginInvoke(new EventHandler(delegate {
                 if (dir6 == "1") //Pin is set as input on PIC
                 {
                     if (input6 == "0")
@@ -580,7 +583,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputC7.Invoke(new EventHandler(delegate {
+            _inputC7.BeginInvoke(new EventHandler(delegate {
                 if (dir7 == "1") //Pin is set as input on PIC
                 {
                     if (input7 == "0")
@@ -621,7 +624,7 @@ namespace PCComm {
             string input7 = cyraroInput.Substring(9, 1);
 
             //Input labeled B2
-            _inputB2.Invoke(new EventHandler(delegate {
+            _inputB2.BeginInvoke(new EventHandler(delegate {
                 if (dir2 == "1") //Pin is set as input on PIC
                 {
                     if (input2 == "0")
@@ -637,7 +640,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputB7.Invoke(new EventHandler(delegate {
+            _inputB7.BeginInvoke(new EventHandler(delegate {
                 if (dir7 == "1") //Pin is set as input on PIC
                 {
                     if (input7 == "0")
@@ -677,7 +680,7 @@ namespace PCComm {
             string input6 = cyraroInput.Substring(10, 1);
             string input7 = cyraroInput.Substring(9, 1);
 
-            _inputD0.Invoke(new EventHandler(delegate {
+            _inputD0.BeginInvoke(new EventHandler(delegate {
                 if (dir0 == "1") //Pin is set as input on PIC
                 {
                     if (input0 == "0")
@@ -693,7 +696,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputD1.Invoke(new EventHandler(delegate {
+            _inputD1.BeginInvoke(new EventHandler(delegate {
                 if (dir1 == "1") //Pin is set as input on PIC
                 {
                     if (input1 == "0")
@@ -709,7 +712,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputD2.Invoke(new EventHandler(delegate {
+            _inputD2.BeginInvoke(new EventHandler(delegate {
                 if (dir2 == "1") //Pin is set as input on PIC
                 {
                     if (input2 == "0")
@@ -725,7 +728,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputD3.Invoke(new EventHandler(delegate {
+            _inputD3.BeginInvoke(new EventHandler(delegate {
                 if (dir3 == "1") //Pin is set as input on PIC
                 {
                     if (input3 == "0")
@@ -741,7 +744,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputD4.Invoke(new EventHandler(delegate {
+            _inputD4.BeginInvoke(new EventHandler(delegate {
                 if (dir4 == "1") //Pin is set as input on PIC
                 {
                     if (input4 == "0")
@@ -757,7 +760,7 @@ namespace PCComm {
                 }
             }));
 
-            _inputD5.Invoke(new EventHandler(delegate {
+            _inputD5.BeginInvoke(new EventHandler(delegate {
                 if (dir5 == "1") //Pin is set as input on PIC
                 {
                     if (input5 == "0")
@@ -779,7 +782,7 @@ namespace PCComm {
         /// </summary>
         private void ConnectedDev()
         {
-            _picturebox4.Invoke(new EventHandler(delegate
+            _picturebox4.BeginInvoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
                 _picturebox4.Image = Properties.Resources.pic_connected;
             }));
@@ -804,7 +807,7 @@ namespace PCComm {
             int x7 = Convert.ToInt32(cyraroInput[20]);
             if (_I2CReadPanel == 2)
             {
-                _I2CRead2D0.Invoke(new EventHandler(delegate
+                _I2CRead2D0.BeginInvoke(new EventHandler(delegate
                 { // the following lines will be executed on the main GUI thread
                     _I2CRead2D0.Text = x.ToString("X2");
                     _I2CRead2D1.Text = x1.ToString("X2");
@@ -817,41 +820,41 @@ namespace PCComm {
                 }));
                 return;
             }
-            _I2CRead1D0.Invoke(new EventHandler(delegate
+            _I2CRead1D0.BeginInvoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
                 _I2CRead1D0.Text = x.ToString("X2");
             }));
 
-            _I2CRead1D1.Invoke(new EventHandler(delegate
+            _I2CRead1D1.BeginInvoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
                 _I2CRead1D1.Text = x1.ToString("X2");
             }));
 
-            _I2CRead1D2.Invoke(new EventHandler(delegate
+            _I2CRead1D2.BeginInvoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
                 _I2CRead1D2.Text = x2.ToString("X2");
             }));
 
-            _I2CRead1D3.Invoke(new EventHandler(delegate
+            _I2CRead1D3.BeginInvoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
                 _I2CRead1D3.Text = x3.ToString("X2");
             }));
 
-            _I2CRead1D4.Invoke(new EventHandler(delegate
+            _I2CRead1D4.BeginInvoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
                 _I2CRead1D4.Text = x4.ToString("X2");
             }));
-            _I2CRead1D6.Invoke(new EventHandler(delegate
+            _I2CRead1D6.BeginInvoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
                 _I2CRead1D6.Text = x6.ToString("X2");
             }));
 
-            _I2CRead1D5.Invoke(new EventHandler(delegate
+            _I2CRead1D5.BeginInvoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
                 _I2CRead1D5.Text = x5.ToString("X2");
             }));
 
-            _I2CRead1D7.Invoke(new EventHandler(delegate
+            _I2CRead1D7.BeginInvoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
                 _I2CRead1D7.Text = x7.ToString("X2");
             }));
@@ -918,30 +921,30 @@ namespace PCComm {
         #region Message Received Event Handler
         /// <summary>
         /// Runs on the SerialPort worker thread. ReadLine blocks until the port's NewLine ("\n" by
-        /// default) arrives and returns the line without it. Every line needs at least 4
-        /// characters, and INC_, INB_ and IND_ lines at least 21, or Substring throws here.
+        /// default) arrives and returns the line without it. A line too short for its prefix, or an
+        /// INC_, INB_, IND_ or I2C- line too short for its fields, is only logged.
         /// </summary>
         private void comPort_DataReceived(object sender, SerialDataReceivedEventArgs e) {
             string message;
             string signal;
                 message = comPort.ReadLine(); //get data form output buffer
-                signal = message.Substring(0, 4); //output signal to CyraRo
+                signal = message.Substring(0, Math.Min(4, message.Length)); //output signal to CyraRo
                 // Dispatch depends only on the first four characters. Anything unmatched is just
                 // logged.
-                if (signal.CompareTo("INC_") == 0) //change output display for portC
+                if (signal.CompareTo("INC_") == 0 && message.Length >= 21) //change output display for portC
                 {
                     // Skips the 4-character prefix and takes the 17-character pin field.
                     signal = message.Substring(4, 17);
                     ChangeInputLabelC(signal);
                     DisplayData(MessageType.Incoming, "[VELDATRO->PC] " + message);
                 }
-                else if (signal.CompareTo("INB_") == 0) //change output display for portB
+                else if (signal.CompareTo("INB_") == 0 && message.Length >= 21) //change output display for portB
                 {
                     signal = message.Substring(4, 17);
                     ChangeInputLabelB(signal);
                     DisplayData(MessageType.Incoming, "[VELDATRO->PC] " + message);
                 }
-                else if (signal.CompareTo("IND_") == 0) //change output display for portD
+                else if (signal.CompareTo("IND_") == 0 && message.Length >= 21) //change output display for portD
                 {
                     signal = message.Substring(4, 17);
                     ChangeInputLabelD(signal);
@@ -952,7 +955,7 @@ namespace PCComm {
                     ConnectedDev();
                     DisplayData(MessageType.Incoming, "[VELDATRO->PC] " + message);
                 }
-                else if (signal.CompareTo("I2C-") == 0)
+                else if (signal.CompareTo("I2C-") == 0 && message.Length >= 21)
                 {
                     // I2C lines update the labels only and are not written to the log.
                     I2CReadFiller(message);

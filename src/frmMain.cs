@@ -178,20 +178,20 @@ namespace PCComm
                 }
                 else
                 {
-                    toolStripStatusLabel1.BackColor = Color.LightSteelBlue;
-                    toolStripStatusLabel1.Text = "Ready";
+                    toolStripStatusLabel1.BackColor = Color.Red;
+                    toolStripStatusLabel1.Text = "Open COM Port";
                 }
 
             }
-            if (CB_TargetMCU.Text == "ML610Q111")
+            if (error && CB_TargetMCU.Text == "ML610Q111")
             {
                 // The trailing spaces pad the acknowledge command to the same fixed length as the
                 // other commands. Which code is sent depends on the selected chip, and it is sent
-                // whether or not the port opened.
+                // only if the port opened.
                 string input2 = "ACK1                 ";
                 comm.WriteData(input2);
             }
-            if (CB_TargetMCU.Text == "ML610Q112")
+            if (error && CB_TargetMCU.Text == "ML610Q112")
             {
                 string input2 = "ACK2                 ";
                 comm.WriteData(input2);

@@ -55,7 +55,7 @@ namespace PCComm.Tests
             WaitFor(() => File.Exists(Port), "the stand-in's port");
         }
 
-        void StopBoard()
+        protected void StopBoard()
         {
             if (board == null) return;
             if (!board.HasExited) board.Kill();
@@ -106,9 +106,15 @@ namespace PCComm.Tests
 
         protected string BoardLog { get { lock (boardLog) return boardLog.ToString().Replace("\r", ""); } }
 
+        /// <summary>The window's CommunicationManager, an internal class.</summary>
+        protected object Comm()
+        {
+            return typeof(frmMain).GetField("comm", Hidden).GetValue(form);
+        }
+
         protected SerialPort ComPort()
         {
-            object comm = typeof(frmMain).GetField("comm", Hidden).GetValue(form);
+            object comm = Comm();
             return (SerialPort)comm.GetType().GetField("comPort", Hidden).GetValue(comm);
         }
 
@@ -149,6 +155,7 @@ namespace PCComm.Tests
 
         protected static void WaitFor(Func<bool> done, string what)
         {
+            Application.DoEvents();
             for (int i = 0; i < 250 && !done(); i++)
             {
                 Application.DoEvents();

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -62,6 +63,13 @@ namespace PCComm.Tests
             Assert.IsFalse(Find<ComboBox>("cboPort").Enabled);
             Assert.AreEqual("Ready", Status);
             Assert.AreEqual("9600", Text("cboBaud"));
+
+            // A port that is gone fails to open: the error is logged and no ACK is tried.
+            Click("cmdClose");
+            StopBoard();
+            Click("cmdOpen");
+            Assert.AreEqual(1, Count(Log, "ACK2"));
+            Assert.IsTrue(Find<Button>("cmdOpen").Visible);
         }
 
         [Test]
@@ -120,6 +128,19 @@ namespace PCComm.Tests
             BoardGot("by enter");
             StringAssert.Contains("[VELDATRO<-PC] by enter", Log);
             Assert.AreEqual("", box.Text);
+
+            // Hex mode: an odd number of digits is logged as an error, and a write with the port
+            // closed opens it again.
+            object comm = Comm();
+            PropertyInfo mode = comm.GetType().GetProperty("CurrentTransmissionType");
+            mode.SetValue(comm, Enum.Parse(mode.PropertyType, "Hex"), null);
+            MethodInfo write = comm.GetType().GetMethod("WriteData");
+            write.Invoke(comm, new object[] { "41 4" });
+            Application.DoEvents();
+            StringAssert.Contains("two digits per byte", Log);
+            Click("cmdClose");
+            write.Invoke(comm, new object[] { "41 43 4B 0D 0A" });
+            BoardGot("ACK");
         }
 
         [Test]
@@ -297,6 +318,17 @@ namespace PCComm.Tests
             BoardGot("160 2 16");
             Receive();
             AssertLabels("lbl_i2c_data{0}_read0", 0, "41", "05", "00", "00", "00", "00", "00", "00");
+
+            // A byte 0A ends the reply's line early: both parts are only logged.
+            Fill("write1", "A0", "2", "17", "0A");
+            Click("cmd_I2C_write1");
+            Fill("read1", "A0", "10", "8");
+            Click("cmd_I2C_read1");
+            BoardGot("160 8 16");
+            Receive();
+            Receive();
+            StringAssert.Contains("[VELDATRO->PC] I2C-RXA", Log);
+            AssertLabels("lbl_i2c_data{0}_read0", 0, "41", "05");
         }
 
         [Test]
