@@ -61,7 +61,7 @@ namespace PCComm
             this.CB_TargetMCU = new System.Windows.Forms.ComboBox();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
             this.button1 = new System.Windows.Forms.Button();
-            this.GPIO_Label_InputBtnTimeB = new System.Windows.Forms.TabControl();
+            this.GPIO_PortTabs = new System.Windows.Forms.TabControl();
             this.GPIO_PORTC = new System.Windows.Forms.TabPage();
             this.GPIO_PORTB = new System.Windows.Forms.TabPage();
             this.GPIO_PORTD = new System.Windows.Forms.TabPage();
@@ -131,7 +131,7 @@ namespace PCComm
             this.GPIO_B7_OUTPUT_STATUS = new System.Windows.Forms.Label();
             this.GPIO_GETINPUTB = new System.Windows.Forms.Button();
             this.GPIO_SETOUTPUTB = new System.Windows.Forms.Button();
-            this.GPIO_Label_InputBtnTimeBB = new System.Windows.Forms.Label();
+            this.GPIO_Label_InputBtnTimeB = new System.Windows.Forms.Label();
             this.GPIO_Label_OutputBtnTimeB = new System.Windows.Forms.Label();
             this.GPIO_SETALLINPUTD = new System.Windows.Forms.Button();
             this.GPIO_SETALLOUTPUTD = new System.Windows.Forms.Button();
@@ -274,7 +274,7 @@ namespace PCComm
             this.tabGPIO_Q112.SuspendLayout();
             this.tabI2C_Q112.SuspendLayout();
             this.groupBox2.SuspendLayout();
-            this.GPIO_Label_InputBtnTimeB.SuspendLayout();
+            this.GPIO_PortTabs.SuspendLayout();
             this.GPIO_PORTC.SuspendLayout();
             this.GPIO_PORTB.SuspendLayout();
             this.GPIO_PORTD.SuspendLayout();
@@ -416,7 +416,7 @@ namespace PCComm
             // 
             // tabGPIO_Q112
             // 
-            this.tabGPIO_Q112.Controls.Add(this.GPIO_Label_InputBtnTimeB);
+            this.tabGPIO_Q112.Controls.Add(this.GPIO_PortTabs);
             this.tabGPIO_Q112.Name = "tabGPIO_Q112";
             this.tabGPIO_Q112.Text = "GPIO";
             // 
@@ -579,13 +579,13 @@ namespace PCComm
             this.button1.Text = "ACK";
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
-            // GPIO_Label_InputBtnTimeB
+            // GPIO_PortTabs
             // 
-            this.GPIO_Label_InputBtnTimeB.Controls.Add(this.GPIO_PORTC);
-            this.GPIO_Label_InputBtnTimeB.Controls.Add(this.GPIO_PORTB);
-            this.GPIO_Label_InputBtnTimeB.Controls.Add(this.GPIO_PORTD);
-            this.GPIO_Label_InputBtnTimeB.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.GPIO_Label_InputBtnTimeB.Name = "GPIO_Label_InputBtnTimeB";
+            this.GPIO_PortTabs.Controls.Add(this.GPIO_PORTC);
+            this.GPIO_PortTabs.Controls.Add(this.GPIO_PORTB);
+            this.GPIO_PortTabs.Controls.Add(this.GPIO_PORTD);
+            this.GPIO_PortTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.GPIO_PortTabs.Name = "GPIO_PortTabs";
             // 
             // GPIO_PORTC
             // 
@@ -620,7 +620,7 @@ namespace PCComm
             this.GPIO_PORTB.Controls.Add(this.groupBox18);
             this.GPIO_PORTB.Controls.Add(this.GPIO_GETINPUTB);
             this.GPIO_PORTB.Controls.Add(this.GPIO_SETOUTPUTB);
-            this.GPIO_PORTB.Controls.Add(this.GPIO_Label_InputBtnTimeBB);
+            this.GPIO_PORTB.Controls.Add(this.GPIO_Label_InputBtnTimeB);
             this.GPIO_PORTB.Controls.Add(this.GPIO_Label_OutputBtnTimeB);
             this.GPIO_PORTB.Name = "GPIO_PORTB";
             this.GPIO_PORTB.Text = "Port B";
@@ -1210,12 +1210,12 @@ namespace PCComm
             this.GPIO_SETOUTPUTB.Text = "Set Output Status";
             this.GPIO_SETOUTPUTB.Click += new System.EventHandler(this.GPIO_SETOUTPUTB_Click);
             // 
-            // GPIO_Label_InputBtnTimeBB
+            // GPIO_Label_InputBtnTimeB
             // 
-            this.GPIO_Label_InputBtnTimeBB.AutoSize = true;
-            this.GPIO_Label_InputBtnTimeBB.Location = new System.Drawing.Point(53, 205);
-            this.GPIO_Label_InputBtnTimeBB.Name = "GPIO_Label_InputBtnTimeBB";
-            this.GPIO_Label_InputBtnTimeBB.Text = "Input Updated:";
+            this.GPIO_Label_InputBtnTimeB.AutoSize = true;
+            this.GPIO_Label_InputBtnTimeB.Location = new System.Drawing.Point(53, 205);
+            this.GPIO_Label_InputBtnTimeB.Name = "GPIO_Label_InputBtnTimeB";
+            this.GPIO_Label_InputBtnTimeB.Text = "Input Updated:";
             // 
             // GPIO_Label_OutputBtnTimeB
             // 
@@ -2341,7 +2341,7 @@ namespace PCComm
             this.GPIO_PORTB.PerformLayout();
             this.GPIO_PORTC.ResumeLayout(false);
             this.GPIO_PORTC.PerformLayout();
-            this.GPIO_Label_InputBtnTimeB.ResumeLayout(false);
+            this.GPIO_PortTabs.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             this.tabI2C_Q112.ResumeLayout(false);
@@ -2523,7 +2523,7 @@ namespace PCComm
         private System.Windows.Forms.Label label71;
         private System.Windows.Forms.Label label72;
         private System.Windows.Forms.TabPage tabGPIO_Q112;
-        private System.Windows.Forms.TabControl GPIO_Label_InputBtnTimeB;
+        private System.Windows.Forms.TabControl GPIO_PortTabs;
         private System.Windows.Forms.TabPage GPIO_PORTB;
         private System.Windows.Forms.Button GPIO_SETOUTLOWB;
         private System.Windows.Forms.Button GPIO_SETOUTHIGHB;
@@ -2536,7 +2536,7 @@ namespace PCComm
         private System.Windows.Forms.Button GPIO_GETINPUTB;
         private System.Windows.Forms.Button GPIO_SETOUTPUTB;
         private System.Windows.Forms.Label GPIO_Label_OutputBtnTimeB;
-        private System.Windows.Forms.Label GPIO_Label_InputBtnTimeBB;
+        private System.Windows.Forms.Label GPIO_Label_InputBtnTimeB;
         private System.Windows.Forms.GroupBox groupBox22;
         private System.Windows.Forms.Label label83;
         private System.Windows.Forms.Label label102;

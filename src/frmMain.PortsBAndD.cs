@@ -132,7 +132,7 @@ namespace PCComm
             string command = "INB_" + PB7DIR.ToString() + PB6DIR.ToString() + PB5DIR.ToString() + PB4DIR.ToString() + PB3DIR.ToString() + PB2DIR.ToString() + PB1DIR.ToString() + PB0DIR.ToString() + "_" + "xxxxxxxx";
             this.comm.WriteData(command);
             // This timestamp records when the command was written, not when the board answered.
-            this.GPIO_Label_InputBtnTimeBB.Text = "Input Updated: " + System.DateTime.Now;
+            this.GPIO_Label_InputBtnTimeB.Text = "Input Updated: " + System.DateTime.Now;
 
         }
 

@@ -86,7 +86,7 @@ namespace PCComm
             comm.pictureBox4 = pictureBox4;
 
             // Returns the GPIO tab strip to the port C page every time the port is opened.
-            GPIO_Label_InputBtnTimeB.SelectedTab = GPIO_PORTC;
+            GPIO_PortTabs.SelectedTab = GPIO_PORTC;
 
             // The value is named "error", but true means the port opened: the true branch below
             // enables Close and Send and locks the chip and port selectors.

@@ -92,7 +92,7 @@ namespace PCComm.Tests
         protected void Select(string tab, string page)
         {
             Find<TabControl>("tabControl1").SelectedTab = Find<TabPage>(tab);
-            if (page != null) Find<TabControl>("GPIO_Label_InputBtnTimeB").SelectedTab = Find<TabPage>(page);
+            if (page != null) Find<TabControl>("GPIO_PortTabs").SelectedTab = Find<TabPage>(page);
             Application.DoEvents();
         }
 
