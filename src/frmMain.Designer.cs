@@ -718,7 +718,7 @@ namespace PCComm
             this.GPIO_RB_C0_IO_OUTPUT.Location = new System.Drawing.Point(6, 62);
             this.GPIO_RB_C0_IO_OUTPUT.Name = "GPIO_RB_C0_IO_OUTPUT";
             this.GPIO_RB_C0_IO_OUTPUT.Text = "Output";
-            this.GPIO_RB_C0_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B0_IO_OUTPUT_CheckedChanged);
+            this.GPIO_RB_C0_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_C0_IO_OUTPUT_CheckedChanged);
             // 
             // GPIO_C0_OUTPUT_STATUS
             // 
@@ -727,7 +727,7 @@ namespace PCComm
             this.GPIO_C0_OUTPUT_STATUS.Location = new System.Drawing.Point(24, 83);
             this.GPIO_C0_OUTPUT_STATUS.Name = "GPIO_C0_OUTPUT_STATUS";
             this.GPIO_C0_OUTPUT_STATUS.Text = "Not Used";
-            this.GPIO_C0_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B0_OUTPUT_STATUS_Click);
+            this.GPIO_C0_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_C0_OUTPUT_STATUS_Click);
             // 
             // groupBox4
             // 
@@ -762,7 +762,7 @@ namespace PCComm
             this.GPIO_RB_C1_IO_OUTPUT.Location = new System.Drawing.Point(6, 62);
             this.GPIO_RB_C1_IO_OUTPUT.Name = "GPIO_RB_C1_IO_OUTPUT";
             this.GPIO_RB_C1_IO_OUTPUT.Text = "Output";
-            this.GPIO_RB_C1_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B1_IO_OUTPUT_CheckedChanged);
+            this.GPIO_RB_C1_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_C1_IO_OUTPUT_CheckedChanged);
             // 
             // GPIO_C1_OUTPUT_STATUS
             // 
@@ -771,7 +771,7 @@ namespace PCComm
             this.GPIO_C1_OUTPUT_STATUS.Location = new System.Drawing.Point(24, 83);
             this.GPIO_C1_OUTPUT_STATUS.Name = "GPIO_C1_OUTPUT_STATUS";
             this.GPIO_C1_OUTPUT_STATUS.Text = "Not Used";
-            this.GPIO_C1_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B1_OUTPUT_STATUS_Click);
+            this.GPIO_C1_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_C1_OUTPUT_STATUS_Click);
             // 
             // groupBox5
             // 
@@ -806,7 +806,7 @@ namespace PCComm
             this.GPIO_RB_C2_IO_OUTPUT.Location = new System.Drawing.Point(6, 62);
             this.GPIO_RB_C2_IO_OUTPUT.Name = "GPIO_RB_C2_IO_OUTPUT";
             this.GPIO_RB_C2_IO_OUTPUT.Text = "Output";
-            this.GPIO_RB_C2_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B2_IO_OUTPUT_CheckedChanged);
+            this.GPIO_RB_C2_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_C2_IO_OUTPUT_CheckedChanged);
             // 
             // GPIO_C2_OUTPUT_STATUS
             // 
@@ -815,7 +815,7 @@ namespace PCComm
             this.GPIO_C2_OUTPUT_STATUS.Location = new System.Drawing.Point(24, 83);
             this.GPIO_C2_OUTPUT_STATUS.Name = "GPIO_C2_OUTPUT_STATUS";
             this.GPIO_C2_OUTPUT_STATUS.Text = "Not Used";
-            this.GPIO_C2_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B2_OUTPUT_STATUS_Click);
+            this.GPIO_C2_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_C2_OUTPUT_STATUS_Click);
             // 
             // groupBox6
             // 
@@ -850,7 +850,7 @@ namespace PCComm
             this.GPIO_RB_C3_IO_OUTPUT.Location = new System.Drawing.Point(6, 62);
             this.GPIO_RB_C3_IO_OUTPUT.Name = "GPIO_RB_C3_IO_OUTPUT";
             this.GPIO_RB_C3_IO_OUTPUT.Text = "Output";
-            this.GPIO_RB_C3_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B3_IO_OUTPUT_CheckedChanged);
+            this.GPIO_RB_C3_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_C3_IO_OUTPUT_CheckedChanged);
             // 
             // GPIO_C3_OUTPUT_STATUS
             // 
@@ -859,7 +859,7 @@ namespace PCComm
             this.GPIO_C3_OUTPUT_STATUS.Location = new System.Drawing.Point(24, 83);
             this.GPIO_C3_OUTPUT_STATUS.Name = "GPIO_C3_OUTPUT_STATUS";
             this.GPIO_C3_OUTPUT_STATUS.Text = "Not Used";
-            this.GPIO_C3_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B3_OUTPUT_STATUS_Click);
+            this.GPIO_C3_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_C3_OUTPUT_STATUS_Click);
             // 
             // groupBox7
             // 
@@ -894,7 +894,7 @@ namespace PCComm
             this.GPIO_RB_C4_IO_OUTPUT.Location = new System.Drawing.Point(6, 62);
             this.GPIO_RB_C4_IO_OUTPUT.Name = "GPIO_RB_C4_IO_OUTPUT";
             this.GPIO_RB_C4_IO_OUTPUT.Text = "Output";
-            this.GPIO_RB_C4_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B4_IO_OUTPUT_CheckedChanged);
+            this.GPIO_RB_C4_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_C4_IO_OUTPUT_CheckedChanged);
             // 
             // GPIO_C4_OUTPUT_STATUS
             // 
@@ -903,7 +903,7 @@ namespace PCComm
             this.GPIO_C4_OUTPUT_STATUS.Location = new System.Drawing.Point(24, 83);
             this.GPIO_C4_OUTPUT_STATUS.Name = "GPIO_C4_OUTPUT_STATUS";
             this.GPIO_C4_OUTPUT_STATUS.Text = "Not Used";
-            this.GPIO_C4_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B4_OUTPUT_STATUS_Click);
+            this.GPIO_C4_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_C4_OUTPUT_STATUS_Click);
             // 
             // groupBox8
             // 
@@ -938,7 +938,7 @@ namespace PCComm
             this.GPIO_RB_C5_IO_OUTPUT.Location = new System.Drawing.Point(6, 62);
             this.GPIO_RB_C5_IO_OUTPUT.Name = "GPIO_RB_C5_IO_OUTPUT";
             this.GPIO_RB_C5_IO_OUTPUT.Text = "Output";
-            this.GPIO_RB_C5_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B5_IO_OUTPUT_CheckedChanged);
+            this.GPIO_RB_C5_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_C5_IO_OUTPUT_CheckedChanged);
             // 
             // GPIO_C5_OUTPUT_STATUS
             // 
@@ -947,7 +947,7 @@ namespace PCComm
             this.GPIO_C5_OUTPUT_STATUS.Location = new System.Drawing.Point(24, 83);
             this.GPIO_C5_OUTPUT_STATUS.Name = "GPIO_C5_OUTPUT_STATUS";
             this.GPIO_C5_OUTPUT_STATUS.Text = "Not Used";
-            this.GPIO_C5_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B5_OUTPUT_STATUS_Click);
+            this.GPIO_C5_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_C5_OUTPUT_STATUS_Click);
             // 
             // groupBox9
             // 
@@ -982,7 +982,7 @@ namespace PCComm
             this.GPIO_RB_C6_IO_OUTPUT.Location = new System.Drawing.Point(6, 62);
             this.GPIO_RB_C6_IO_OUTPUT.Name = "GPIO_RB_C6_IO_OUTPUT";
             this.GPIO_RB_C6_IO_OUTPUT.Text = "Output";
-            this.GPIO_RB_C6_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B6_IO_OUTPUT_CheckedChanged);
+            this.GPIO_RB_C6_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_C6_IO_OUTPUT_CheckedChanged);
             // 
             // GPIO_C6_OUTPUT_STATUS
             // 
@@ -991,7 +991,7 @@ namespace PCComm
             this.GPIO_C6_OUTPUT_STATUS.Location = new System.Drawing.Point(24, 83);
             this.GPIO_C6_OUTPUT_STATUS.Name = "GPIO_C6_OUTPUT_STATUS";
             this.GPIO_C6_OUTPUT_STATUS.Text = "Not Used";
-            this.GPIO_C6_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B6_OUTPUT_STATUS_Click);
+            this.GPIO_C6_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_C6_OUTPUT_STATUS_Click);
             // 
             // groupBox10
             // 
@@ -1026,7 +1026,7 @@ namespace PCComm
             this.GPIO_RB_C7_IO_OUTPUT.Location = new System.Drawing.Point(6, 62);
             this.GPIO_RB_C7_IO_OUTPUT.Name = "GPIO_RB_C7_IO_OUTPUT";
             this.GPIO_RB_C7_IO_OUTPUT.Text = "Output";
-            this.GPIO_RB_C7_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B7_IO_OUTPUT_CheckedChanged);
+            this.GPIO_RB_C7_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_C7_IO_OUTPUT_CheckedChanged);
             // 
             // GPIO_C7_OUTPUT_STATUS
             // 
@@ -1035,7 +1035,7 @@ namespace PCComm
             this.GPIO_C7_OUTPUT_STATUS.Location = new System.Drawing.Point(24, 83);
             this.GPIO_C7_OUTPUT_STATUS.Name = "GPIO_C7_OUTPUT_STATUS";
             this.GPIO_C7_OUTPUT_STATUS.Text = "Not Used";
-            this.GPIO_C7_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B7_OUTPUT_STATUS_Click);
+            this.GPIO_C7_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_C7_OUTPUT_STATUS_Click);
             // 
             // GPIO_GET_INPUT_STATUS
             // 
@@ -1139,7 +1139,7 @@ namespace PCComm
             this.GPIO_RB_B2_IO_OUTPUT.Location = new System.Drawing.Point(6, 62);
             this.GPIO_RB_B2_IO_OUTPUT.Name = "GPIO_RB_B2_IO_OUTPUT";
             this.GPIO_RB_B2_IO_OUTPUT.Text = "Output";
-            this.GPIO_RB_B2_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B2_IO_OUTPUT_CheckedChanged_1);
+            this.GPIO_RB_B2_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B2_IO_OUTPUT_CheckedChanged);
             // 
             // GPIO_B2_OUTPUT_STATUS
             // 
@@ -1148,7 +1148,7 @@ namespace PCComm
             this.GPIO_B2_OUTPUT_STATUS.Location = new System.Drawing.Point(24, 83);
             this.GPIO_B2_OUTPUT_STATUS.Name = "GPIO_B2_OUTPUT_STATUS";
             this.GPIO_B2_OUTPUT_STATUS.Text = "Not Used";
-            this.GPIO_B2_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B2_OUTPUT_STATUS_Click_1);
+            this.GPIO_B2_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B2_OUTPUT_STATUS_Click);
             // 
             // groupBox18
             // 
@@ -1183,7 +1183,7 @@ namespace PCComm
             this.GPIO_RB_B7_IO_OUTPUT.Location = new System.Drawing.Point(6, 62);
             this.GPIO_RB_B7_IO_OUTPUT.Name = "GPIO_RB_B7_IO_OUTPUT";
             this.GPIO_RB_B7_IO_OUTPUT.Text = "Output";
-            this.GPIO_RB_B7_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B7_IO_OUTPUT_CheckedChanged_1);
+            this.GPIO_RB_B7_IO_OUTPUT.CheckedChanged += new System.EventHandler(this.GPIO_RB_B7_IO_OUTPUT_CheckedChanged);
             // 
             // GPIO_B7_OUTPUT_STATUS
             // 
@@ -1192,7 +1192,7 @@ namespace PCComm
             this.GPIO_B7_OUTPUT_STATUS.Location = new System.Drawing.Point(24, 83);
             this.GPIO_B7_OUTPUT_STATUS.Name = "GPIO_B7_OUTPUT_STATUS";
             this.GPIO_B7_OUTPUT_STATUS.Text = "Not Used";
-            this.GPIO_B7_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B7_OUTPUT_STATUS_Click_1);
+            this.GPIO_B7_OUTPUT_STATUS.Click += new System.EventHandler(this.GPIO_B7_OUTPUT_STATUS_Click);
             // 
             // GPIO_GETINPUTB
             // 

@@ -1095,7 +1095,7 @@ namespace PCComm
         /// Swaps the pin 2 status labels so the unused side reads "Not Used" in grey and the active
         /// side reads "N/A" in orange until a level is chosen.
         /// </summary>
-        private void GPIO_RB_B2_IO_OUTPUT_CheckedChanged_1(object sender, EventArgs e)
+        private void GPIO_RB_B2_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
         {
             if (GPIO_RB_B2_IO_OUTPUT.Checked == true)
             {

@@ -14,7 +14,7 @@ namespace PCComm
         /// for the unused side is greyed out, and the active side shows "N/A" in orange until the
         /// pin is toggled or a command is sent.
         /// </summary>
-        private void GPIO_RB_B7_IO_OUTPUT_CheckedChanged_1(object sender, EventArgs e)
+        private void GPIO_RB_B7_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
         {
             if (GPIO_RB_B7_IO_OUTPUT.Checked == true)
             {
@@ -40,7 +40,7 @@ namespace PCComm
         /// Toggles the shown level of B2 between High and Low. Clicks are ignored unless B2 is set
         /// as output, so an input pin cannot get a data level.
         /// </summary>
-        private void GPIO_B2_OUTPUT_STATUS_Click_1(object sender, EventArgs e)
+        private void GPIO_B2_OUTPUT_STATUS_Click(object sender, EventArgs e)
         {
             if (GPIO_RB_B2_IO_OUTPUT.Checked == true)
             {
@@ -67,7 +67,7 @@ namespace PCComm
         /// <summary>
         /// Same toggle as for B2, applied to B7.
         /// </summary>
-        private void GPIO_B7_OUTPUT_STATUS_Click_1(object sender, EventArgs e)
+        private void GPIO_B7_OUTPUT_STATUS_Click(object sender, EventArgs e)
         {
             if (GPIO_RB_B7_IO_OUTPUT.Checked == true)
             {

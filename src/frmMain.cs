@@ -332,11 +332,10 @@ namespace PCComm
         }
 
         /// <summary>
-        /// The handler name says B0, but it drives port C pin 0. Each direction change resets both
-        /// status labels: the unused side shows "Not Used" in grey, and the active side shows "N/A"
-        /// until a value is known.
+        /// Each direction change of port C pin 0 resets both status labels: the unused side shows
+        /// "Not Used" in grey, and the active side shows "N/A" until a value is known.
         /// </summary>
-        private void GPIO_RB_B0_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
+        private void GPIO_RB_C0_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
         {
             if (GPIO_RB_C0_IO_OUTPUT.Checked)
             {
@@ -361,7 +360,7 @@ namespace PCComm
         /// becomes Low. The click is ignored while the pin is set to input. Only the label changes
         /// here; nothing is sent to the board.
         /// </summary>
-        private void GPIO_B0_OUTPUT_STATUS_Click(object sender, EventArgs e)
+        private void GPIO_C0_OUTPUT_STATUS_Click(object sender, EventArgs e)
         {
             if (GPIO_RB_C0_IO_OUTPUT.Checked)
             {
@@ -385,7 +384,7 @@ namespace PCComm
             
         }
 
-        private void GPIO_RB_B1_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
+        private void GPIO_RB_C1_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
         {
             if (GPIO_RB_C1_IO_OUTPUT.Checked)
             {
@@ -404,7 +403,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_B1_OUTPUT_STATUS_Click(object sender, EventArgs e)
+        private void GPIO_C1_OUTPUT_STATUS_Click(object sender, EventArgs e)
         {
             if (GPIO_RB_C1_IO_OUTPUT.Checked)
             {
@@ -427,7 +426,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_RB_B2_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
+        private void GPIO_RB_C2_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
         {
             if (GPIO_RB_C2_IO_OUTPUT.Checked)
             {
@@ -446,7 +445,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_B2_OUTPUT_STATUS_Click(object sender, EventArgs e)
+        private void GPIO_C2_OUTPUT_STATUS_Click(object sender, EventArgs e)
         {
             if (GPIO_RB_C2_IO_OUTPUT.Checked)
             {
@@ -469,7 +468,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_RB_B3_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
+        private void GPIO_RB_C3_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
         {
             if (GPIO_RB_C3_IO_OUTPUT.Checked)
             {
@@ -488,7 +487,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_B3_OUTPUT_STATUS_Click(object sender, EventArgs e)
+        private void GPIO_C3_OUTPUT_STATUS_Click(object sender, EventArgs e)
         {
             if (GPIO_RB_C3_IO_OUTPUT.Checked)
             {
@@ -511,7 +510,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_RB_B4_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
+        private void GPIO_RB_C4_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
         {
 
             if (GPIO_RB_C4_IO_OUTPUT.Checked)
@@ -532,7 +531,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_B4_OUTPUT_STATUS_Click(object sender, EventArgs e)
+        private void GPIO_C4_OUTPUT_STATUS_Click(object sender, EventArgs e)
         {
             if (GPIO_RB_C4_IO_OUTPUT.Checked)
             {
@@ -555,7 +554,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_RB_B5_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
+        private void GPIO_RB_C5_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
         {
             if (GPIO_RB_C5_IO_OUTPUT.Checked)
             {
@@ -574,7 +573,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_B5_OUTPUT_STATUS_Click(object sender, EventArgs e)
+        private void GPIO_C5_OUTPUT_STATUS_Click(object sender, EventArgs e)
         {
             if (GPIO_RB_C5_IO_OUTPUT.Checked)
             {
@@ -597,7 +596,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_RB_B6_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
+        private void GPIO_RB_C6_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
         {
             if (GPIO_RB_C6_IO_OUTPUT.Checked)
             {
@@ -616,7 +615,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_B6_OUTPUT_STATUS_Click(object sender, EventArgs e)
+        private void GPIO_C6_OUTPUT_STATUS_Click(object sender, EventArgs e)
         {
             if (GPIO_RB_C6_IO_OUTPUT.Checked)
             {
@@ -639,7 +638,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_RB_B7_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
+        private void GPIO_RB_C7_IO_OUTPUT_CheckedChanged(object sender, EventArgs e)
         {
             if (GPIO_RB_C7_IO_OUTPUT.Checked)
             {
@@ -658,7 +657,7 @@ namespace PCComm
             }
         }
 
-        private void GPIO_B7_OUTPUT_STATUS_Click(object sender, EventArgs e)
+        private void GPIO_C7_OUTPUT_STATUS_Click(object sender, EventArgs e)
         {
             if (GPIO_RB_C7_IO_OUTPUT.Checked)
             {
