@@ -37,7 +37,7 @@ namespace PCComm {
         private TransmissionType _transType;
         #endregion
 
-        #region Badge Label Fields
+        #region Input Label Fields
         private Label _inputC0;
         private Label _inputC1;
         private Label _inputC2;
@@ -56,7 +56,7 @@ namespace PCComm {
         private Label _inputD5;
         #endregion
 
-        private PictureBox _picturebox4;
+        private PictureBox _connectionPicture;
         private RichTextBox _displayWindow;
 
         /// <summary>
@@ -139,42 +139,42 @@ namespace PCComm {
         }
 
         //Connected
-        public Label InputLabel00 {
+        public Label InputLabelC0 {
             get { return _inputC0; }
             set { _inputC0 = value; }
         }
 
-        public Label InputLabel01 {
+        public Label InputLabelC1 {
             get { return _inputC1; }
             set { _inputC1 = value; }
         }
 
-        public Label InputLabel02 {
+        public Label InputLabelC2 {
             get { return _inputC2; }
             set { _inputC2 = value; }
         }
 
-        public Label InputLabel03 {
+        public Label InputLabelC3 {
             get { return _inputC3; }
             set { _inputC3 = value; }
         }
 
-        public Label InputLabel04 {
+        public Label InputLabelC4 {
             get { return _inputC4; }
             set { _inputC4 = value; }
         }
 
-        public Label InputLabel05 {
+        public Label InputLabelC5 {
             get { return _inputC5; }
             set { _inputC5 = value; }
         }
 
-        public Label InputLabel06 {
+        public Label InputLabelC6 {
             get { return _inputC6; }
             set { _inputC6 = value; }
         }
 
-        public Label InputLabel07 {
+        public Label InputLabelC7 {
             get { return _inputC7; }
             set { _inputC7 = value; }
         }
@@ -222,12 +222,12 @@ namespace PCComm {
         }
 
         //Status Picture
-        public PictureBox pictureBox4 {
-            get { return _picturebox4; }
-            set { _picturebox4 = value; }
+        public PictureBox ConnectionPicture {
+            get { return _connectionPicture; }
+            set { _connectionPicture = value; }
         }
 
-        //READ VALUES
+        //READ 1 VALUES
         public Label I2CRead1D0 {
             get { return _I2CRead1D0; }
             set { _I2CRead1D0 = value; }
@@ -268,7 +268,7 @@ namespace PCComm {
             set { _I2CRead1D7 = value; }
         }
 
-        //WRITE VALUES
+        //READ 2 VALUES
         public TextBox I2CRead2D0 {
             get { return _I2CRead2D0; }
             set { _I2CRead2D0 = value; }
@@ -782,9 +782,9 @@ namespace PCComm {
         /// </summary>
         private void ConnectedDev()
         {
-            _picturebox4.BeginInvoke(new EventHandler(delegate
+            _connectionPicture.BeginInvoke(new EventHandler(delegate
             { // the following lines will be executed on the main GUI thread
-                _picturebox4.Image = Properties.Resources.pic_connected;
+                _connectionPicture.Image = Properties.Resources.pic_connected;
             }));
         }
 

@@ -45,14 +45,14 @@ namespace PCComm
             comm.DisplayWindow = rtbDisplay;
 
             //PORT C INPUTS
-            comm.InputLabel00 = GPIO_C0_INPUT_STATUS;
-            comm.InputLabel01 = GPIO_C1_INPUT_STATUS;
-            comm.InputLabel02 = GPIO_C2_INPUT_STATUS;
-            comm.InputLabel03 = GPIO_C3_INPUT_STATUS;
-            comm.InputLabel04 = GPIO_C4_INPUT_STATUS;
-            comm.InputLabel05 = GPIO_C5_INPUT_STATUS;
-            comm.InputLabel06 = GPIO_C6_INPUT_STATUS;
-            comm.InputLabel07 = GPIO_C7_INPUT_STATUS;
+            comm.InputLabelC0 = GPIO_C0_INPUT_STATUS;
+            comm.InputLabelC1 = GPIO_C1_INPUT_STATUS;
+            comm.InputLabelC2 = GPIO_C2_INPUT_STATUS;
+            comm.InputLabelC3 = GPIO_C3_INPUT_STATUS;
+            comm.InputLabelC4 = GPIO_C4_INPUT_STATUS;
+            comm.InputLabelC5 = GPIO_C5_INPUT_STATUS;
+            comm.InputLabelC6 = GPIO_C6_INPUT_STATUS;
+            comm.InputLabelC7 = GPIO_C7_INPUT_STATUS;
             //PORT B INPUTS
             comm.InputLabelB2 = GPIO_B2_INPUT_STATUS;
             comm.InputLabelB7 = GPIO_B7_INPUT_STATUS;
@@ -83,7 +83,7 @@ namespace PCComm
             comm.I2CRead2D6 = txt_I2C_data6_read2;
             comm.I2CRead2D7 = txt_I2C_data7_read2;
 
-            comm.pictureBox4 = pictureBox4;
+            comm.ConnectionPicture = pictureBox4;
 
             // Returns the GPIO tab strip to the port C page every time the port is opened.
             GPIO_PortTabs.SelectedTab = GPIO_PORTC;
