@@ -226,21 +226,21 @@ namespace PCComm
             this.label31 = new System.Windows.Forms.Label();
             this.txt_I2C_reg_add_read1 = new System.Windows.Forms.TextBox();
             this.label75 = new System.Windows.Forms.Label();
-            this.lbl_i2c_data0_read0 = new System.Windows.Forms.Label();
+            this.lbl_i2c_data0_read1 = new System.Windows.Forms.Label();
             this.label32 = new System.Windows.Forms.Label();
-            this.lbl_i2c_data1_read0 = new System.Windows.Forms.Label();
+            this.lbl_i2c_data1_read1 = new System.Windows.Forms.Label();
             this.label76 = new System.Windows.Forms.Label();
-            this.lbl_i2c_data2_read0 = new System.Windows.Forms.Label();
+            this.lbl_i2c_data2_read1 = new System.Windows.Forms.Label();
             this.label33 = new System.Windows.Forms.Label();
-            this.lbl_i2c_data3_read0 = new System.Windows.Forms.Label();
+            this.lbl_i2c_data3_read1 = new System.Windows.Forms.Label();
             this.label34 = new System.Windows.Forms.Label();
-            this.lbl_i2c_data4_read0 = new System.Windows.Forms.Label();
+            this.lbl_i2c_data4_read1 = new System.Windows.Forms.Label();
             this.label35 = new System.Windows.Forms.Label();
-            this.lbl_i2c_data5_read0 = new System.Windows.Forms.Label();
+            this.lbl_i2c_data5_read1 = new System.Windows.Forms.Label();
             this.label36 = new System.Windows.Forms.Label();
-            this.lbl_i2c_data6_read0 = new System.Windows.Forms.Label();
+            this.lbl_i2c_data6_read1 = new System.Windows.Forms.Label();
             this.label37 = new System.Windows.Forms.Label();
-            this.lbl_i2c_data7_read0 = new System.Windows.Forms.Label();
+            this.lbl_i2c_data7_read1 = new System.Windows.Forms.Label();
             this.cmd_I2C_read1 = new System.Windows.Forms.Button();
             this.groupBox11 = new System.Windows.Forms.GroupBox();
             this.label77 = new System.Windows.Forms.Label();
@@ -1913,21 +1913,21 @@ namespace PCComm
             this.groupBox12.Controls.Add(this.label31);
             this.groupBox12.Controls.Add(this.txt_I2C_reg_add_read1);
             this.groupBox12.Controls.Add(this.label75);
-            this.groupBox12.Controls.Add(this.lbl_i2c_data0_read0);
+            this.groupBox12.Controls.Add(this.lbl_i2c_data0_read1);
             this.groupBox12.Controls.Add(this.label32);
-            this.groupBox12.Controls.Add(this.lbl_i2c_data1_read0);
+            this.groupBox12.Controls.Add(this.lbl_i2c_data1_read1);
             this.groupBox12.Controls.Add(this.label76);
-            this.groupBox12.Controls.Add(this.lbl_i2c_data2_read0);
+            this.groupBox12.Controls.Add(this.lbl_i2c_data2_read1);
             this.groupBox12.Controls.Add(this.label33);
-            this.groupBox12.Controls.Add(this.lbl_i2c_data3_read0);
+            this.groupBox12.Controls.Add(this.lbl_i2c_data3_read1);
             this.groupBox12.Controls.Add(this.label34);
-            this.groupBox12.Controls.Add(this.lbl_i2c_data4_read0);
+            this.groupBox12.Controls.Add(this.lbl_i2c_data4_read1);
             this.groupBox12.Controls.Add(this.label35);
-            this.groupBox12.Controls.Add(this.lbl_i2c_data5_read0);
+            this.groupBox12.Controls.Add(this.lbl_i2c_data5_read1);
             this.groupBox12.Controls.Add(this.label36);
-            this.groupBox12.Controls.Add(this.lbl_i2c_data6_read0);
+            this.groupBox12.Controls.Add(this.lbl_i2c_data6_read1);
             this.groupBox12.Controls.Add(this.label37);
-            this.groupBox12.Controls.Add(this.lbl_i2c_data7_read0);
+            this.groupBox12.Controls.Add(this.lbl_i2c_data7_read1);
             this.groupBox12.Controls.Add(this.cmd_I2C_read1);
             this.groupBox12.Location = new System.Drawing.Point(6, 208);
             this.groupBox12.Name = "groupBox12";
@@ -1980,13 +1980,13 @@ namespace PCComm
             this.label75.Name = "label75";
             this.label75.Text = "D0";
             // 
-            // lbl_i2c_data0_read0
+            // lbl_i2c_data0_read1
             // 
-            this.lbl_i2c_data0_read0.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lbl_i2c_data0_read0.Location = new System.Drawing.Point(160, 36);
-            this.lbl_i2c_data0_read0.Name = "lbl_i2c_data0_read0";
-            this.lbl_i2c_data0_read0.Size = new System.Drawing.Size(28, 20);
-            this.lbl_i2c_data0_read0.Text = "--";
+            this.lbl_i2c_data0_read1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lbl_i2c_data0_read1.Location = new System.Drawing.Point(160, 36);
+            this.lbl_i2c_data0_read1.Name = "lbl_i2c_data0_read1";
+            this.lbl_i2c_data0_read1.Size = new System.Drawing.Size(28, 20);
+            this.lbl_i2c_data0_read1.Text = "--";
             // 
             // label32
             // 
@@ -1995,13 +1995,13 @@ namespace PCComm
             this.label32.Name = "label32";
             this.label32.Text = "D1";
             // 
-            // lbl_i2c_data1_read0
+            // lbl_i2c_data1_read1
             // 
-            this.lbl_i2c_data1_read0.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lbl_i2c_data1_read0.Location = new System.Drawing.Point(192, 36);
-            this.lbl_i2c_data1_read0.Name = "lbl_i2c_data1_read0";
-            this.lbl_i2c_data1_read0.Size = new System.Drawing.Size(28, 20);
-            this.lbl_i2c_data1_read0.Text = "--";
+            this.lbl_i2c_data1_read1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lbl_i2c_data1_read1.Location = new System.Drawing.Point(192, 36);
+            this.lbl_i2c_data1_read1.Name = "lbl_i2c_data1_read1";
+            this.lbl_i2c_data1_read1.Size = new System.Drawing.Size(28, 20);
+            this.lbl_i2c_data1_read1.Text = "--";
             // 
             // label76
             // 
@@ -2010,13 +2010,13 @@ namespace PCComm
             this.label76.Name = "label76";
             this.label76.Text = "D2";
             // 
-            // lbl_i2c_data2_read0
+            // lbl_i2c_data2_read1
             // 
-            this.lbl_i2c_data2_read0.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lbl_i2c_data2_read0.Location = new System.Drawing.Point(224, 36);
-            this.lbl_i2c_data2_read0.Name = "lbl_i2c_data2_read0";
-            this.lbl_i2c_data2_read0.Size = new System.Drawing.Size(28, 20);
-            this.lbl_i2c_data2_read0.Text = "--";
+            this.lbl_i2c_data2_read1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lbl_i2c_data2_read1.Location = new System.Drawing.Point(224, 36);
+            this.lbl_i2c_data2_read1.Name = "lbl_i2c_data2_read1";
+            this.lbl_i2c_data2_read1.Size = new System.Drawing.Size(28, 20);
+            this.lbl_i2c_data2_read1.Text = "--";
             // 
             // label33
             // 
@@ -2025,13 +2025,13 @@ namespace PCComm
             this.label33.Name = "label33";
             this.label33.Text = "D3";
             // 
-            // lbl_i2c_data3_read0
+            // lbl_i2c_data3_read1
             // 
-            this.lbl_i2c_data3_read0.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lbl_i2c_data3_read0.Location = new System.Drawing.Point(256, 36);
-            this.lbl_i2c_data3_read0.Name = "lbl_i2c_data3_read0";
-            this.lbl_i2c_data3_read0.Size = new System.Drawing.Size(28, 20);
-            this.lbl_i2c_data3_read0.Text = "--";
+            this.lbl_i2c_data3_read1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lbl_i2c_data3_read1.Location = new System.Drawing.Point(256, 36);
+            this.lbl_i2c_data3_read1.Name = "lbl_i2c_data3_read1";
+            this.lbl_i2c_data3_read1.Size = new System.Drawing.Size(28, 20);
+            this.lbl_i2c_data3_read1.Text = "--";
             // 
             // label34
             // 
@@ -2040,13 +2040,13 @@ namespace PCComm
             this.label34.Name = "label34";
             this.label34.Text = "D4";
             // 
-            // lbl_i2c_data4_read0
+            // lbl_i2c_data4_read1
             // 
-            this.lbl_i2c_data4_read0.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lbl_i2c_data4_read0.Location = new System.Drawing.Point(288, 36);
-            this.lbl_i2c_data4_read0.Name = "lbl_i2c_data4_read0";
-            this.lbl_i2c_data4_read0.Size = new System.Drawing.Size(28, 20);
-            this.lbl_i2c_data4_read0.Text = "--";
+            this.lbl_i2c_data4_read1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lbl_i2c_data4_read1.Location = new System.Drawing.Point(288, 36);
+            this.lbl_i2c_data4_read1.Name = "lbl_i2c_data4_read1";
+            this.lbl_i2c_data4_read1.Size = new System.Drawing.Size(28, 20);
+            this.lbl_i2c_data4_read1.Text = "--";
             // 
             // label35
             // 
@@ -2055,13 +2055,13 @@ namespace PCComm
             this.label35.Name = "label35";
             this.label35.Text = "D5";
             // 
-            // lbl_i2c_data5_read0
+            // lbl_i2c_data5_read1
             // 
-            this.lbl_i2c_data5_read0.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lbl_i2c_data5_read0.Location = new System.Drawing.Point(320, 36);
-            this.lbl_i2c_data5_read0.Name = "lbl_i2c_data5_read0";
-            this.lbl_i2c_data5_read0.Size = new System.Drawing.Size(28, 20);
-            this.lbl_i2c_data5_read0.Text = "--";
+            this.lbl_i2c_data5_read1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lbl_i2c_data5_read1.Location = new System.Drawing.Point(320, 36);
+            this.lbl_i2c_data5_read1.Name = "lbl_i2c_data5_read1";
+            this.lbl_i2c_data5_read1.Size = new System.Drawing.Size(28, 20);
+            this.lbl_i2c_data5_read1.Text = "--";
             // 
             // label36
             // 
@@ -2070,13 +2070,13 @@ namespace PCComm
             this.label36.Name = "label36";
             this.label36.Text = "D6";
             // 
-            // lbl_i2c_data6_read0
+            // lbl_i2c_data6_read1
             // 
-            this.lbl_i2c_data6_read0.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lbl_i2c_data6_read0.Location = new System.Drawing.Point(352, 36);
-            this.lbl_i2c_data6_read0.Name = "lbl_i2c_data6_read0";
-            this.lbl_i2c_data6_read0.Size = new System.Drawing.Size(28, 20);
-            this.lbl_i2c_data6_read0.Text = "--";
+            this.lbl_i2c_data6_read1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lbl_i2c_data6_read1.Location = new System.Drawing.Point(352, 36);
+            this.lbl_i2c_data6_read1.Name = "lbl_i2c_data6_read1";
+            this.lbl_i2c_data6_read1.Size = new System.Drawing.Size(28, 20);
+            this.lbl_i2c_data6_read1.Text = "--";
             // 
             // label37
             // 
@@ -2085,13 +2085,13 @@ namespace PCComm
             this.label37.Name = "label37";
             this.label37.Text = "D7";
             // 
-            // lbl_i2c_data7_read0
+            // lbl_i2c_data7_read1
             // 
-            this.lbl_i2c_data7_read0.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lbl_i2c_data7_read0.Location = new System.Drawing.Point(384, 36);
-            this.lbl_i2c_data7_read0.Name = "lbl_i2c_data7_read0";
-            this.lbl_i2c_data7_read0.Size = new System.Drawing.Size(28, 20);
-            this.lbl_i2c_data7_read0.Text = "--";
+            this.lbl_i2c_data7_read1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lbl_i2c_data7_read1.Location = new System.Drawing.Point(384, 36);
+            this.lbl_i2c_data7_read1.Name = "lbl_i2c_data7_read1";
+            this.lbl_i2c_data7_read1.Size = new System.Drawing.Size(28, 20);
+            this.lbl_i2c_data7_read1.Text = "--";
             // 
             // cmd_I2C_read1
             // 
@@ -2423,14 +2423,14 @@ namespace PCComm
         private System.Windows.Forms.TextBox txt_I2C_data0_read2;
         private System.Windows.Forms.Button cmd_I2C_read2;
         private System.Windows.Forms.GroupBox groupBox12;
-        private System.Windows.Forms.Label lbl_i2c_data7_read0;
-        private System.Windows.Forms.Label lbl_i2c_data6_read0;
-        private System.Windows.Forms.Label lbl_i2c_data5_read0;
-        private System.Windows.Forms.Label lbl_i2c_data4_read0;
-        private System.Windows.Forms.Label lbl_i2c_data3_read0;
-        private System.Windows.Forms.Label lbl_i2c_data2_read0;
-        private System.Windows.Forms.Label lbl_i2c_data1_read0;
-        private System.Windows.Forms.Label lbl_i2c_data0_read0;
+        private System.Windows.Forms.Label lbl_i2c_data7_read1;
+        private System.Windows.Forms.Label lbl_i2c_data6_read1;
+        private System.Windows.Forms.Label lbl_i2c_data5_read1;
+        private System.Windows.Forms.Label lbl_i2c_data4_read1;
+        private System.Windows.Forms.Label lbl_i2c_data3_read1;
+        private System.Windows.Forms.Label lbl_i2c_data2_read1;
+        private System.Windows.Forms.Label lbl_i2c_data1_read1;
+        private System.Windows.Forms.Label lbl_i2c_data0_read1;
         private System.Windows.Forms.Label label73;
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.Label label74;

@@ -65,14 +65,14 @@ namespace PCComm
             comm.InputLabelD5 = GPIO_D5_INPUT_STATUS;
 
             //I2C READ BUTTON OUTPUTS
-            comm.I2CRead1D0 = lbl_i2c_data0_read0;
-            comm.I2CRead1D1 = lbl_i2c_data1_read0;
-            comm.I2CRead1D2 = lbl_i2c_data2_read0;
-            comm.I2CRead1D3 = lbl_i2c_data3_read0;
-            comm.I2CRead1D4 = lbl_i2c_data4_read0;
-            comm.I2CRead1D5 = lbl_i2c_data5_read0;
-            comm.I2CRead1D6 = lbl_i2c_data6_read0;
-            comm.I2CRead1D7 = lbl_i2c_data7_read0;
+            comm.I2CRead1D0 = lbl_i2c_data0_read1;
+            comm.I2CRead1D1 = lbl_i2c_data1_read1;
+            comm.I2CRead1D2 = lbl_i2c_data2_read1;
+            comm.I2CRead1D3 = lbl_i2c_data3_read1;
+            comm.I2CRead1D4 = lbl_i2c_data4_read1;
+            comm.I2CRead1D5 = lbl_i2c_data5_read1;
+            comm.I2CRead1D6 = lbl_i2c_data6_read1;
+            comm.I2CRead1D7 = lbl_i2c_data7_read1;
 
             comm.I2CRead2D0 = txt_I2C_data0_read2;
             comm.I2CRead2D1 = txt_I2C_data1_read2;

@@ -317,7 +317,7 @@ namespace PCComm.Tests
             Click("cmd_I2C_read1");
             BoardGot("160 2 16");
             Receive();
-            AssertLabels("lbl_i2c_data{0}_read0", 0, "41", "05", "00", "00", "00", "00", "00", "00");
+            AssertLabels("lbl_i2c_data{0}_read1", 0, "41", "05", "00", "00", "00", "00", "00", "00");
 
             // A byte 0A ends the reply's line early: both parts are only logged.
             Fill("write1", "A0", "2", "17", "0A");
@@ -328,7 +328,7 @@ namespace PCComm.Tests
             Receive();
             Receive();
             StringAssert.Contains("[VELDATRO->PC] I2C-RXA", Log);
-            AssertLabels("lbl_i2c_data{0}_read0", 0, "41", "05");
+            AssertLabels("lbl_i2c_data{0}_read1", 0, "41", "05");
         }
 
         [Test]
@@ -345,13 +345,13 @@ namespace PCComm.Tests
             BoardGot("166 2 5");
             Receive();
             AssertLabels("txt_I2C_data{0}_read2", 0, "4A", "00", "00", "00", "00", "00", "00", "00");
-            AssertLabels("lbl_i2c_data{0}_read0", 0, "--", "--", "--", "--", "--", "--", "--", "--");
+            AssertLabels("lbl_i2c_data{0}_read1", 0, "--", "--", "--", "--", "--", "--", "--", "--");
 
             Fill("read1", "A6", "04", "2");
             Click("cmd_I2C_read1");
             BoardGot("166 2 4");
             Receive();
-            AssertLabels("lbl_i2c_data{0}_read0", 0, "00", "4A");
+            AssertLabels("lbl_i2c_data{0}_read1", 0, "00", "4A");
             AssertLabels("txt_I2C_data{0}_read2", 0, "4A", "00");
 
             Fill("read2", "A0", "G1");
