@@ -88,9 +88,9 @@ namespace PCComm
             // Returns the GPIO tab strip to the port C page every time the port is opened.
             GPIO_PortTabs.SelectedTab = GPIO_PORTC;
 
-            // The value is named "error", but true means the port opened: the true branch below
-            // enables Close and Send and locks the chip and port selectors.
-            bool error = comm.OpenPort();
+            // True means the port opened: the true branch below enables Close and Send and locks
+            // the chip and port selectors.
+            bool opened = comm.OpenPort();
 
             // The chip-specific layout is applied before the open result is checked, so the screen
             // matches the selected chip even when opening fails. Only "ML610Q112" and "ML610Q111"
@@ -130,7 +130,7 @@ namespace PCComm
                 GPIO_SetOutputStatus.Location = new Point(250, 239);
             }
 
-            if (error)
+            if (opened)
             {
                 cmdOpen.Enabled = true;
                 cmdClose.Enabled = true;
@@ -183,7 +183,7 @@ namespace PCComm
                 }
 
             }
-            if (error && CB_TargetMCU.Text == "ML610Q111")
+            if (opened && CB_TargetMCU.Text == "ML610Q111")
             {
                 // The trailing spaces pad the acknowledge command to the same fixed length as the
                 // other commands. Which code is sent depends on the selected chip, and it is sent
@@ -191,7 +191,7 @@ namespace PCComm
                 string input2 = "ACK1                 ";
                 comm.WriteData(input2);
             }
-            if (error && CB_TargetMCU.Text == "ML610Q112")
+            if (opened && CB_TargetMCU.Text == "ML610Q112")
             {
                 string input2 = "ACK2                 ";
                 comm.WriteData(input2);
@@ -200,10 +200,10 @@ namespace PCComm
 
         private void cmdClose_Click(object sender, EventArgs e)
         {
-            // As with OpenPort, true is treated as success here: the true branch re-enables Open
-            // and unlocks the chip and port selectors.
-            bool error = comm.ClosePort();
-            if (error)
+            // As with OpenPort, true means success: the true branch re-enables Open and unlocks the
+            // chip and port selectors.
+            bool closed = comm.ClosePort();
+            if (closed)
             {
                 cmdOpen.BackgroundImage = global::PCComm.Properties.Resources.active_btn_gradiant;
                 cmdOpen.ForeColor = Color.Black;
