@@ -409,7 +409,7 @@ namespace PCComm {
             if (msg.Length % 2 != 0) throw new FormatException("Hex data needs two digits per byte.");
             byte[] comBuffer = new byte[msg.Length / 2];
             for (int i = 0; i < msg.Length; i += 2)
-                comBuffer[i / 2] = (byte)Convert.ToByte(msg.Substring(i, 2), 16);
+                comBuffer[i / 2] = Convert.ToByte(msg.Substring(i, 2), 16);
             return comBuffer;
         }
         #region Byte to Hex Conversion

@@ -181,8 +181,7 @@ namespace PCComm
                 // The command is "OUC_" followed by eight direction digits then "_" and eight
                 // level digits, each group ordered from pin 7 down to pin 0. Example: pins 0 and 1
                 // output, pin 0 High, the rest input gives "OUC_11111100_00000001".
-                String Send_str = "OUC_" + PC7DIR + PC6DIR + PC5DIR + PC4DIR + PC3DIR + PC2DIR + PC1DIR + PC0DIR + "_" + PC7D + PC6D + PC5D + PC4D + PC3D + PC2D + PC1D + PC0D;
-                comm.WriteData(Send_str);
+                comm.WriteData("OUC_" + PC7DIR + PC6DIR + PC5DIR + PC4DIR + PC3DIR + PC2DIR + PC1DIR + PC0DIR + "_" + PC7D + PC6D + PC5D + PC4D + PC3D + PC2D + PC1D + PC0D);
 
                 // Stamps the local time of the last send so the operator can see when the board
                 // was last updated.
@@ -377,7 +376,6 @@ namespace PCComm
         private void cmd_I2C_write1_Click(object sender, EventArgs e)
         {
 
-            Byte txt_I2C_byte_count = 0;
             // The buffer is zero-filled, so any data slots beyond the byte count are sent as 0.
             // Slots 10 and 11 are never written or sent.
             Byte[] Tx_Buffer = new Byte[12];
@@ -401,12 +399,11 @@ namespace PCComm
                 return;
             }
 
-            txt_I2C_byte_count = Tx_Buffer[1];
 
             // The count decides how many data boxes are read, filling slots 2 up to 1 plus the
             // count. A count of 0 or above 8 matches no case, so no data is read and only the
             // address and count go out with zero data.
-            switch (txt_I2C_byte_count)
+            switch (Tx_Buffer[1])
             {
                 case 1:
                     {
@@ -604,10 +601,9 @@ namespace PCComm
              }
 
             //Send Header
-            String SendHeader = "I2CTX send           ";
             // The header is sent first as its own write, padded with spaces to a fixed width, and
             // the board expects the parameter line to follow it.
-            comm.WriteData(SendHeader);
+            comm.WriteData("I2CTX send           ");
 
             //Send Buffer
             String SendBuffer = Tx_Buffer[0] + " ";
@@ -639,7 +635,6 @@ namespace PCComm
         
         
             // The buffer starts zeroed, so unused data slots are sent as 0.
-            Byte txt_I2C_byte_count = 0;
             Byte[] Tx_Buffer = new Byte[12];
 
             try { Tx_Buffer[0] = Byte.Parse(txt_I2C_dev_add_write2.Text, System.Globalization.NumberStyles.HexNumber); }
@@ -657,10 +652,9 @@ namespace PCComm
                 return;
             }
 
-            txt_I2C_byte_count = Tx_Buffer[1];
 
             // A count of 0 or above 8 reads no data boxes and sends zeros in every data slot.
-            switch (txt_I2C_byte_count)
+            switch (Tx_Buffer[1])
             {
                 case 1:
                     {
@@ -929,8 +923,7 @@ namespace PCComm
             }
 
             //Send Header
-            String SendHeader = "I2CTX send           ";
-            comm.WriteData(SendHeader);
+            comm.WriteData("I2CTX send           ");
 
             //Send Buffer
             String SendBuffer = Tx_Buffer[0] + " ";
@@ -960,7 +953,6 @@ namespace PCComm
         private void I2CRead(TextBox dev_add, TextBox reg_add, TextBox byte_count)
         {
             Byte[] Tx_Buffer = new Byte[12];
-            Byte txt_I2C_byte_count = 0;
             try { Tx_Buffer[0] = Byte.Parse(dev_add.Text, System.Globalization.NumberStyles.HexNumber); }
             catch
             {
@@ -982,17 +974,14 @@ namespace PCComm
                 return;
             }
 
-            // The count is sent as parsed; it is not checked against any limit here.
-            txt_I2C_byte_count = Tx_Buffer[1];
 
 
             // The reply names no panel, so the manager is told which panel asked.
             comm.I2CReadPanel = dev_add == txt_I2C_dev_add_read2 ? 2 : 1;
             //Send Header
-            String SendHeader = "I2CRX send           ";
             // The read header has the same fixed width as the write header and is sent before the
             // parameters.
-            comm.WriteData(SendHeader);
+            comm.WriteData("I2CRX send           ");
 
             //Send Buffer
             String SendBuffer = Tx_Buffer[0] + " ";
@@ -1031,8 +1020,7 @@ namespace PCComm
         private void button1_Click(object sender, EventArgs e)
         {
             // The trailing spaces pad the text to the same fixed width as the I2C headers.
-            String str = "ACK                  ";
-            comm.WriteData(str);
+            comm.WriteData("ACK                  ");
 
         }
         #endregion
@@ -1101,7 +1089,7 @@ namespace PCComm
             {
                 GPIO_B2_INPUT_STATUS.Text = "Not Used";
                 // Grey from equal red, green and blue values of 200.
-                GPIO_B2_INPUT_STATUS.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
+                GPIO_B2_INPUT_STATUS.ForeColor = System.Drawing.Color.FromArgb(200, 200, 200);
                 GPIO_B2_OUTPUT_STATUS.Text = "N/A";
                 GPIO_B2_OUTPUT_STATUS.ForeColor = System.Drawing.Color.Orange;
             }
@@ -1111,7 +1099,7 @@ namespace PCComm
             if (GPIO_RB_B2_IO_INPUT.Checked == true)
             {
                 GPIO_B2_OUTPUT_STATUS.Text = "Not Used";
-                GPIO_B2_OUTPUT_STATUS.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
+                GPIO_B2_OUTPUT_STATUS.ForeColor = System.Drawing.Color.FromArgb(200, 200, 200);
                 GPIO_B2_INPUT_STATUS.Text = "N/A";
                 GPIO_B2_INPUT_STATUS.ForeColor = System.Drawing.Color.Orange;
             }

@@ -129,8 +129,7 @@ namespace PCComm
             // Same layout as the output command, but the data run is the fixed filler "xxxxxxxx"
             // because only directions are sent. Example: B2 as input and B7 as output gives
             // "INB_00000100_xxxxxxxx".
-            string command = "INB_" + PB7DIR.ToString() + PB6DIR.ToString() + PB5DIR.ToString() + PB4DIR.ToString() + PB3DIR.ToString() + PB2DIR.ToString() + PB1DIR.ToString() + PB0DIR.ToString() + "_" + "xxxxxxxx";
-            this.comm.WriteData(command);
+            this.comm.WriteData("INB_" + PB7DIR.ToString() + PB6DIR.ToString() + PB5DIR.ToString() + PB4DIR.ToString() + PB3DIR.ToString() + PB2DIR.ToString() + PB1DIR.ToString() + PB0DIR.ToString() + "_" + "xxxxxxxx");
             // This timestamp records when the command was written, not when the board answered.
             this.GPIO_Label_InputBtnTimeB.Text = "Input Updated: " + System.DateTime.Now;
 
@@ -221,8 +220,7 @@ namespace PCComm
             // run ordered bit 7 first down to bit 0. Example: B7 as output set High and B2 as
             // input gives "OUB_00000100_10000000". Reordering the concatenation changes which pin
             // each digit addresses.
-            string command = "OUB_" + PB7DIR.ToString() + PB6DIR.ToString() + PB5DIR.ToString() + PB4DIR.ToString() + PB3DIR.ToString() + PB2DIR.ToString() + PB1DIR.ToString() + PB0DIR.ToString() + "_" + PB7D.ToString() + PB6D.ToString() + PB5D.ToString() + PB4D.ToString() + PB3D.ToString() + PB2D.ToString() + PB1D.ToString() + PB0D.ToString();
-            this.comm.WriteData(command);
+            this.comm.WriteData("OUB_" + PB7DIR.ToString() + PB6DIR.ToString() + PB5DIR.ToString() + PB4DIR.ToString() + PB3DIR.ToString() + PB2DIR.ToString() + PB1DIR.ToString() + PB0DIR.ToString() + "_" + PB7D.ToString() + PB6D.ToString() + PB5D.ToString() + PB4D.ToString() + PB3D.ToString() + PB2D.ToString() + PB1D.ToString() + PB0D.ToString());
             // WriteData is called before the label is updated, so if it throws, the timestamp is
             // not changed.
             this.GPIO_Label_OutputBtnTimeB.Text = "Output Updated: " + System.DateTime.Now;
@@ -681,8 +679,7 @@ namespace PCComm
 
             // Port D version of the input command; bits 6 and 7 are always sent as 0 because this
             // panel has no controls for D6 and D7.
-            string command = "IND_" + PD7DIR.ToString() + PD6DIR.ToString() + PD5DIR.ToString() + PD4DIR.ToString() + PD3DIR.ToString() + PD2DIR.ToString() + PD1DIR.ToString() + PD0DIR.ToString() + "_" + "xxxxxxxx";
-            this.comm.WriteData(command);
+            this.comm.WriteData("IND_" + PD7DIR.ToString() + PD6DIR.ToString() + PD5DIR.ToString() + PD4DIR.ToString() + PD3DIR.ToString() + PD2DIR.ToString() + PD1DIR.ToString() + PD0DIR.ToString() + "_" + "xxxxxxxx");
             this.GPIO_Label_InputBtnTimeD.Text = "Input Updated: " + System.DateTime.Now;
 
         }
@@ -846,8 +843,7 @@ namespace PCComm
             // Port D output command in the same bit-7-first layout. PD6D and PD7D are never
             // assigned here, so those two data digits carry whatever values the fields already
             // hold.
-            string command = "OUD_" + PD7DIR.ToString() + PD6DIR.ToString() + PD5DIR.ToString() + PD4DIR.ToString() + PD3DIR.ToString() + PD2DIR.ToString() + PD1DIR.ToString() + PD0DIR.ToString() + "_" + PD7D.ToString() + PD6D.ToString() + PD5D.ToString() + PD4D.ToString() + PD3D.ToString() + PD2D.ToString() + PD1D.ToString() + PD0D.ToString();
-            this.comm.WriteData(command);
+            this.comm.WriteData("OUD_" + PD7DIR.ToString() + PD6DIR.ToString() + PD5DIR.ToString() + PD4DIR.ToString() + PD3DIR.ToString() + PD2DIR.ToString() + PD1DIR.ToString() + PD0DIR.ToString() + "_" + PD7D.ToString() + PD6D.ToString() + PD5D.ToString() + PD4D.ToString() + PD3D.ToString() + PD2D.ToString() + PD1D.ToString() + PD0D.ToString());
             this.GPIO_Label_OutputBtnTimeD.Text = "Output Updated: " + System.DateTime.Now;
         }
     }

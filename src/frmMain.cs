@@ -188,13 +188,11 @@ namespace PCComm
                 // The trailing spaces pad the acknowledge command to the same fixed length as the
                 // other commands. Which code is sent depends on the selected chip, and it is sent
                 // only if the port opened.
-                string input2 = "ACK1                 ";
-                comm.WriteData(input2);
+                comm.WriteData("ACK1                 ");
             }
             if (opened && CB_TargetMCU.Text == "ML610Q112")
             {
-                string input2 = "ACK2                 ";
-                comm.WriteData(input2);
+                comm.WriteData("ACK2                 ");
             }
         }
 
@@ -697,8 +695,7 @@ namespace PCComm
             // to PC0 (most significant pin first), then "_xxxxxxxx". Example: only C0 and C7 set
             // to output gives "INC_01111110_xxxxxxxx". The firmware side parses this fixed layout,
             // so the pin order and total length must not change.
-            string input2 = "INC_" + PC7DIR.ToString() + PC6DIR.ToString() + PC5DIR.ToString() + PC4DIR.ToString() + PC3DIR.ToString() + PC2DIR.ToString() + PC1DIR.ToString() + PC0DIR.ToString() + "_xxxxxxxx";
-            comm.WriteData(input2); //status of the GPIO port C lines and sent to serial to INput Update fields.
+            comm.WriteData("INC_" + PC7DIR.ToString() + PC6DIR.ToString() + PC5DIR.ToString() + PC4DIR.ToString() + PC3DIR.ToString() + PC2DIR.ToString() + PC1DIR.ToString() + PC0DIR.ToString() + "_xxxxxxxx"); //status of the GPIO port C lines and sent to serial to INput Update fields.
 
             // The timestamp records when the request was sent, not when the board replied. The
             // input labels themselves are filled in by the manager when data comes back.
