@@ -60,7 +60,7 @@ namespace PCComm
             this.label97 = new System.Windows.Forms.Label();
             this.CB_TargetMCU = new System.Windows.Forms.ComboBox();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.cmdAck = new System.Windows.Forms.Button();
             this.GPIO_PortTabs = new System.Windows.Forms.TabControl();
             this.GPIO_PORTC = new System.Windows.Forms.TabPage();
             this.GPIO_PORTB = new System.Windows.Forms.TabPage();
@@ -410,7 +410,7 @@ namespace PCComm
             this.tabUART.Controls.Add(this.label97);
             this.tabUART.Controls.Add(this.CB_TargetMCU);
             this.tabUART.Controls.Add(this.pictureBox4);
-            this.tabUART.Controls.Add(this.button1);
+            this.tabUART.Controls.Add(this.cmdAck);
             this.tabUART.Name = "tabUART";
             this.tabUART.Text = "UART";
             // 
@@ -571,13 +571,13 @@ namespace PCComm
             this.pictureBox4.Size = new System.Drawing.Size(200, 150);
             this.pictureBox4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             // 
-            // button1
+            // cmdAck
             // 
-            this.button1.Location = new System.Drawing.Point(290, 175);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 30);
-            this.button1.Text = "ACK";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.cmdAck.Location = new System.Drawing.Point(290, 175);
+            this.cmdAck.Name = "cmdAck";
+            this.cmdAck.Size = new System.Drawing.Size(75, 30);
+            this.cmdAck.Text = "ACK";
+            this.cmdAck.Click += new System.EventHandler(this.cmdAck_Click);
             // 
             // GPIO_PortTabs
             // 
@@ -2684,7 +2684,7 @@ namespace PCComm
         private System.Windows.Forms.Label label97;
         private System.Windows.Forms.GroupBox groupBox25;
         private System.Windows.Forms.Label label92;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button cmdAck;
         private System.Windows.Forms.PictureBox pictureBox2;
         private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.GroupBox groupBox2;

@@ -1016,8 +1016,8 @@ namespace PCComm
 
             
 
-        #region Not Used
-        private void button1_Click(object sender, EventArgs e)
+        #region Acknowledge
+        private void cmdAck_Click(object sender, EventArgs e)
         {
             // The trailing spaces pad the text to the same fixed width as the I2C headers.
             comm.WriteData("ACK                  ");

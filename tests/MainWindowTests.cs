@@ -363,7 +363,7 @@ namespace PCComm.Tests
         public void AckButtonAsksTheBoardItsName()
         {
             Open("ML610Q112");
-            Click("button1");
+            Click("cmdAck");
             BoardGot("ACK");
             StringAssert.Contains("[VELDATRO<-PC] ACK ", Log);
         }
