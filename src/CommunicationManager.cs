@@ -138,7 +138,7 @@ namespace PCComm {
             set { _displayWindow = value; }
         }
 
-        //Connected
+        //PORT C INPUTS
         public Label InputLabelC0 {
             get { return _inputC0; }
             set { _inputC0 = value; }
@@ -179,7 +179,7 @@ namespace PCComm {
             set { _inputC7 = value; }
         }
 
-        //Dedicated
+        //PORT D INPUTS
         public Label InputLabelD0 {
             get { return _inputD0; }
             set { _inputD0 = value; }
@@ -210,7 +210,7 @@ namespace PCComm {
             set { _inputD5 = value; }
         }
 
-        //Extra
+        //PORT B INPUTS
         public Label InputLabelB2 {
             get { return _inputB2; }
             set { _inputB2 = value; }
